@@ -1,0 +1,40 @@
+using System.Web;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.UI.Web.Controls;
+
+namespace Welririx.AssetManagement.Plant 
+{
+	/// <summary>
+	/// Summary description for PEQLookupServiceInspApplet.
+	/// </summary>
+	public class PEQLookupServiceInspApplet : LookupServiceInspApplet
+	{
+		
+		//========================
+		protected override string PageUrl         { get { return PagePath + "/Equipment/PEQLookupServiceInsp.ascx";  } }
+		protected override int m_AssetType        { get { return 3; } }
+
+
+		
+		protected override Result DeleteInspection(int InspKey)
+		{
+			Result result = Result.Success;
+			
+			IPEQServiceInspection _comp = 
+				(IPEQServiceInspection) NewComponent("Welririx.AssetManagement.Plant.PEQServiceInspection", CurrentUser);
+
+			_comp.InspectionNumber = InspKey;
+			result = _comp.LoadByKey();
+			if(result.IsSuccess && !result.IsNoDataFound)
+			{
+				result = _comp.Delete();
+			}
+
+			return result;
+		}
+
+
+	}
+}

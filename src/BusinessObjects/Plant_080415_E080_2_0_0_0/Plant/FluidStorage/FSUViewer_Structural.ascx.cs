@@ -1,0 +1,68 @@
+using System;
+using System.ComponentModel;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Welririx.AssetManagement;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.UI.Web.Controls;
+using Welririx.UI.Web.Events;
+using Welririx.Core.Security.Authorization;
+
+namespace Welririx.AssetManagement.Plant
+{
+    /// <summary>
+    /// Summary description for FSUViewer_Structural.
+    /// </summary>
+    public class FSUViewer_Structural : UserControl
+    {
+        protected EditBox EBUnitType;
+        protected EditBox EBModelNumber;
+        protected EditBox EBSerialNumber;
+        protected EditBox EBDiameter;
+        protected EditBox EBHeight;
+        protected EditBox EBThickness;
+        protected EditBox EBDepth;
+        protected EditBox EBCapacity;
+        protected EditBox EBFluidLevel;
+        protected EditBox EBGroundElev;
+        protected EditBox ebManufacturer;
+        protected DropDownBox ddbDiamUOM;
+        protected DropDownBox ddbHeightUOM;
+        protected DropDownBox ddbThickUOM;
+        protected DropDownBox ddbDepthUOM;
+        protected DropDownBox ddbCapUOM;
+        protected DropDownBox ddbFluidLevUOM;
+        protected DropDownBox ddbGElevUOM;
+        protected DropDownBox ddbOFElevUOM;
+        protected EditBox EBOverflowElev;
+
+        private void Page_Load(object sender, System.EventArgs e)
+        {
+        }
+
+        #region Web Form Designer generated code
+        /// <summary>
+        /// OnInit
+        /// </summary>
+        /// <param name="e">EventArgs</param>
+        protected override void OnInit(EventArgs e)
+        {
+            //
+            // CODEGEN: This call is required by the ASP.NET Web Form Designer.
+            //
+            InitializeComponent();
+            base.OnInit(e);
+        }
+         
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.Load += new System.EventHandler(this.Page_Load);
+        }
+        #endregion
+    }
+}
