@@ -442,7 +442,7 @@ namespace Welririx.AssetManagement.Plant
 			result += oAddr.LoadByKey();
 			if (result.IsSuccess)
 			{
-				result += plantEquip.IsPositionRequired(oAddr, ref isRequired);
+				result += plantEquip.IsPositionRequired(oAddr, out isRequired);
 				if (result.IsSuccess)
 				{
 					Page.AddCommand(new CmdSetControlAttribute("EBPosition", "Required", isRequired));

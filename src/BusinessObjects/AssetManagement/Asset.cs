@@ -1,0 +1,102 @@
+using System.ComponentModel.DataAnnotations;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Property;
+
+namespace Welririx.AssetManagement
+{
+	/// <summary>
+	/// An asset of any type.
+	/// </summary>
+	public interface IAsset : IComponent
+	{
+		int AssetKey { get; set; }
+		string ID { get; set; }
+		string UnitDesc { get; set; }
+		AssetTypeDefinition AssetType { get; set; }
+		IAddress Address { get; set; }
+		Area Area { get; set; }
+		SubArea SubArea { get; set; }
+		District District { get; set; }
+		Location Location { get; set; }
+		string MapNumber { get; set; }
+		Parcel Parcel { get; set; }
+		double XCoordinate { get; set; }
+		double YCoordinate { get; set; }
+		double ZCoordinate { get; set; }
+		ComponentCollection AssetTires { get; }
+		ComponentCollection FACLinkComponents { get; }
+		/// <summary>The asset itself, as a reference for its parts.</summary>
+		IAsset Asset { get; }
+		Result AddAsset();
+		Result UpdateAsset();
+	}
+
+	/// <summary>
+	/// An asset: what every asset type holds.
+	/// </summary>
+	public class Asset : Component, IAsset
+	{
+		public Asset()
+		{
+			AssetType = new AssetTypeDefinition();
+			Address = new Address();
+			Area = new Area();
+			SubArea = new SubArea();
+			District = new District();
+			Location = new Location();
+			Parcel = new Parcel();
+			MeasureLengthType = new UOM();
+			MeasureWidthType = new UOM();
+			AssetTires = new ComponentCollection("Welririx.AssetManagement.AssetTires", "Asset");
+			FACLinkComponents = new ComponentCollection("Welririx.AssetManagement.Plant.FACLinkComponent", "Asset");
+		}
+
+		[Key]
+		public int AssetKey { get; set; }
+		public string ID { get; set; }
+		public string UnitDesc { get; set; }
+		public AssetTypeDefinition AssetType { get; set; }
+		public IAddress Address { get; set; }
+		public Area Area { get; set; }
+		public SubArea SubArea { get; set; }
+		public District District { get; set; }
+		public Location Location { get; set; }
+		public string MapNumber { get; set; }
+		public Parcel Parcel { get; set; }
+		public double XCoordinate { get; set; }
+		public double YCoordinate { get; set; }
+		public double ZCoordinate { get; set; }
+		public double Length { get; set; }
+		public UOM MeasureLengthType { get; set; }
+		public double Width { get; set; }
+		public UOM MeasureWidthType { get; set; }
+		public ComponentCollection AssetTires { get; private set; }
+		public ComponentCollection FACLinkComponents { get; private set; }
+
+		IAsset IAsset.Asset
+		{
+			get { return this; }
+		}
+
+		/// <summary>
+		/// Stores a new asset and gives it its key.
+		/// </summary>
+		public virtual Result AddAsset()
+		{
+			if (AssetKey != 0)
+				return new Result(4610001, ResultSeverity.Error, "Asset " + ID + " is already added.");
+			return Save();
+		}
+
+		/// <summary>
+		/// Stores the changes of an added asset.
+		/// </summary>
+		public virtual Result UpdateAsset()
+		{
+			if (AssetKey == 0)
+				return new Result(4610002, ResultSeverity.Error, "Asset " + ID + " is not added yet.");
+			return Save();
+		}
+	}
+}

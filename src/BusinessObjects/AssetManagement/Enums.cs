@@ -1,0 +1,42 @@
+namespace Welririx.AssetManagement
+{
+	/// <summary>
+	/// Asset type numbers.
+	/// </summary>
+	public enum AssetTypes
+	{
+		PEQ = 3,
+		PFAC = 4,
+		PFSU = 34,
+		PMS = 75
+	}
+
+	/// <summary>
+	/// Asset type numbers, by name.
+	/// </summary>
+	public enum EnumAssetType
+	{
+		PlantEquipment = 3,
+		PlantFacility = 4,
+		FluidStorageUnit = 34,
+		PlantMiscellaneous = 75
+	}
+
+	/// <summary>
+	/// Access groups of the Plant Facility module.
+	/// </summary>
+	public enum FACAccessGroup
+	{
+		InspectionTypes = 3843
+	}
+
+	/// <summary>
+	/// Access groups of the Plant modules that hold their inspection types.
+	/// </summary>
+	public enum EnumBaseAccessGroup
+	{
+		PLANT_EQUIPMENT_INSPECTIONS = 3823,
+		PLANT_MISCELLANEOUS_INSPECTIONS = 3833,
+		PLANT_FLUIDSTORAGEUNIT_INSPECTIONS = 3853
+	}
+}
