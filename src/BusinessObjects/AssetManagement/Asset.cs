@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel.DataAnnotations;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -50,6 +51,8 @@ namespace Welririx.AssetManagement
 			MeasureWidthType = new UOM();
 			AssetTires = new ComponentCollection("Welririx.AssetManagement.AssetTires", "Asset");
 			FACLinkComponents = new ComponentCollection("Welririx.AssetManagement.Plant.FACLinkComponent", "Asset");
+			AsBuildUnit = new AsBuiltUnit();
+			SafetyMessageCollection = new ComponentCollection(GetType().FullName + "SafetyMessage", "Asset");
 		}
 
 		[Key]
@@ -73,6 +76,16 @@ namespace Welririx.AssetManagement
 		public UOM MeasureWidthType { get; set; }
 		public ComponentCollection AssetTires { get; private set; }
 		public ComponentCollection FACLinkComponents { get; private set; }
+		/// <summary>Service status.</summary>
+		public string FinalField1 { get; set; }
+		/// <summary>As-built number.</summary>
+		public string TemporaryField1 { get; set; }
+		public AsBuiltUnit AsBuildUnit { get; set; }
+		public string OwnerProtType { get; set; }
+		public DateTime ExpireDate { get; set; }
+		public string ExpiredBy { get; set; }
+		/// <summary>The safety messages of the asset (items of the asset class's moniker + "SafetyMessage").</summary>
+		public ComponentCollection SafetyMessageCollection { get; private set; }
 
 		IAsset IAsset.Asset
 		{
@@ -98,5 +111,35 @@ namespace Welririx.AssetManagement
 				return new Result(4610002, ResultSeverity.Error, "Asset " + ID + " is not added yet.");
 			return Save();
 		}
+	}
+
+	/// <summary>
+	/// The as-built record of an asset.
+	/// </summary>
+	public class AsBuiltUnit : Component
+	{
+		[Key]
+		public int AsBuiltKey { get; set; }
+		public DateTime ConstructionDate { get; set; }
+	}
+
+	/// <summary>
+	/// A safety message of an asset.
+	/// </summary>
+	public class AssetSafetyMessage : Component
+	{
+		public AssetSafetyMessage()
+		{
+			Asset = new Asset();
+			SafetyMessageType = new SafetyMessageType();
+			SafetyMessage = new SafetyMessage();
+		}
+
+		[Key]
+		public int SafetyMessageKey { get; set; }
+		public IAsset Asset { get; set; }
+		public SafetyMessageType SafetyMessageType { get; set; }
+		public SafetyMessage SafetyMessage { get; set; }
+		public int SortOrder { get; set; }
 	}
 }

@@ -18,6 +18,9 @@ namespace Welririx.AssetManagement
 	public class SubArea : CodeTable { }
 	public class District : CodeTable { }
 	public class Location : CodeTable { }
+	public class SafetyMessageType : CodeTable { }
+	public class SafetyMessage : CodeTable { }
+	public class Crew : CodeTable { }
 
 	/// <summary>
 	/// A unit of measure of a kind (UOMType: LENGTH, AREA, VOLUME, WEIGHT, TIME).

@@ -21,6 +21,7 @@ namespace Welririx.AssetManagement
 		{
 			Asset = new Asset();
 			InspectionType = new ServiceInspectionType();
+			Crew = new Crew();
 		}
 
 		[Key]
@@ -32,8 +33,11 @@ namespace Welririx.AssetManagement
 		public DateTime ActualStart { get; set; }
 		public DateTime Completed { get; set; }
 		public DateTime ExpireDate { get; set; }
-		public string CompletedBy { get; set; }
-		public string CrewLeader { get; set; }
+		public Crew Crew { get; set; }
+		/// <summary>Crew leader.</summary>
+		public string TemporaryField1 { get; set; }
+		/// <summary>Completed by.</summary>
+		public string FinalField3 { get; set; }
 	}
 
 	/// <summary>

@@ -44,11 +44,26 @@ namespace Welririx.AssetManagement.Plant
 		{
 			AssetType.AssetType = (int)AssetTypes.PFAC;
 			MeasureAreaType = new UOM();
+			Site = new Asset();
+			Complex = new Asset();
+			UsageArea = new Asset();
+			Segment = new Asset();
 		}
 
 		public double FacilityArea { get; set; }
 		public UOM MeasureAreaType { get; set; }
+		public IAsset Site { get; set; }
+		public IAsset Complex { get; set; }
+		public IAsset UsageArea { get; set; }
+		public IAsset Segment { get; set; }
 	}
+
+	#region Safety messages of each asset class
+	public class PlantEquipmentSafetyMessage : AssetSafetyMessage { }
+	public class PlantMiscellaneousSafetyMessage : AssetSafetyMessage { }
+	public class PlantFacilitySafetyMessage : AssetSafetyMessage { }
+	public class FluidStorageUnitSafetyMessage : AssetSafetyMessage { }
+	#endregion
 
 	/// <summary>A fluid storage unit.</summary>
 	public interface IFluidStorageUnit : IAsset
