@@ -139,8 +139,16 @@ namespace Welririx.Core.Business
 			}
 			if (!property.CanWrite)
 				return false;
-			property.SetValue(owner, value == null || property.PropertyType.IsInstanceOfType(value) ? value
-				: FromStored(Convert.ToString(value, CultureInfo.InvariantCulture), property.PropertyType), null);
+			object converted = value == null || property.PropertyType.IsInstanceOfType(value) ? value
+				: FromStored(Convert.ToString(value, CultureInfo.InvariantCulture), property.PropertyType);
+			Component nested = owner as Component;
+			if (nested != null && nested != this && !Equals(property.GetValue(owner, null), converted) && nested.KeyProperty != null
+				&& nested.KeyProperty.Name != property.Name)
+			{
+				// A referenced component given by another property than its key is looked up by it again.
+				nested.KeyProperty.SetValue(nested, FromStored(null, nested.KeyProperty.PropertyType), null);
+			}
+			property.SetValue(owner, converted, null);
 			return true;
 		}
 		#endregion
@@ -208,8 +216,20 @@ namespace Welririx.Core.Business
 		{
 			Dictionary<string, string> data = new Dictionary<string, string>();
 			foreach (PropertyInfo property in PersistentProperties(GetType()))
-				data[property.Name] = ToStored(property.GetValue(this, null));
+			{
+				object value = property.GetValue(this, null);
+				Component reference = value as Component;
+				if (reference != null && reference.KeyValue == null && reference.HasText())
+					reference.Load();
+				data[property.Name] = ToStored(value);
+			}
 			return data;
+		}
+
+		/// <summary>True when a text property is set: a reference given by its text (a parcel ID) is looked up by it.</summary>
+		private bool HasText()
+		{
+			return PersistentProperties(GetType()).Any(p => p.PropertyType == typeof(string) && !IsDefault(p.GetValue(this, null)));
 		}
 
 		/// <summary>Fills the persistent state from a stored row, loading referenced components by their keys.</summary>

@@ -412,6 +412,12 @@ namespace Welririx.UI.Web.Controls
 			}
 		}
 
+		protected override void OnPreRender(EventArgs e)
+		{
+			base.OnPreRender(e);
+			ViewState.SetItemDirty("State", true);
+		}
+
 		protected override void Render(HtmlTextWriter writer)
 		{
 			if (!State.Loaded && !string.IsNullOrEmpty(Bind))

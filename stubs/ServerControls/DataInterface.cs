@@ -31,7 +31,8 @@ namespace Welririx.DataInterface
 		private static string s_path;
 
 		/// <summary>
-		/// The database file: set by tests, else the appSetting "DatabaseFile" (default ~/App_Data/CCSTAGING.db).
+		/// The database file: set by tests, else the environment variable PLANT_DATABASE_FILE (a test
+		/// server's own file), else the appSetting "DatabaseFile" (default ~/App_Data/CCSTAGING.db).
 		/// </summary>
 		public static string DatabasePath
 		{
@@ -39,7 +40,8 @@ namespace Welririx.DataInterface
 			{
 				if (s_path == null)
 				{
-					string setting = ConfigurationManager.AppSettings["DatabaseFile"] ?? "~/App_Data/CCSTAGING.db";
+					string setting = Environment.GetEnvironmentVariable("PLANT_DATABASE_FILE")
+						?? ConfigurationManager.AppSettings["DatabaseFile"] ?? "~/App_Data/CCSTAGING.db";
 					s_path = setting.StartsWith("~") && HostingEnvironment.IsHosted ? HostingEnvironment.MapPath(setting) : setting;
 				}
 				return s_path;
@@ -55,6 +57,7 @@ namespace Welririx.DataInterface
 				Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
 			SqliteConnection connection = new SqliteConnection("Data Source=" + path);
 			connection.Open();
+			Execute(connection, "PRAGMA busy_timeout = 10000");
 			Execute(connection, "CREATE TABLE IF NOT EXISTS Components (Moniker TEXT NOT NULL, Key TEXT NOT NULL, Data TEXT NOT NULL, PRIMARY KEY (Moniker, Key))");
 			if (isNew)
 			{

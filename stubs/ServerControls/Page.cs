@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -90,6 +91,7 @@ namespace Welririx.UI.Web.Controls
 			if (!IsPostBack)
 			{
 				Report(Applet.RunInitialLoad());
+				ViewState["Shown"] = All<Control>(this).Where(c => c.ID != null).Select(c => c.UniqueID).ToArray();
 				foreach (IBoundControl control in All<IBoundControl>(this))
 					Bind(control);
 				string rule = Applet.PendingRule;
@@ -101,7 +103,14 @@ namespace Welririx.UI.Web.Controls
 			}
 			else
 			{
-				foreach (IBoundControl control in All<IBoundControl>(this))
+				// Controls the first GET's InitialLoad removed stay removed.
+				string[] shown = ViewState["Shown"] as string[];
+				if (shown != null)
+				{
+					foreach (Control removed in All<Control>(this).Where(c => c.ID != null && !shown.Contains(c.UniqueID)).ToList())
+						removed.Parent.Controls.Remove(removed);
+				}
+				foreach (IBoundControl control in All<IBoundControl>(this).Where(c => !(c is WebControl) || ((WebControl)c).Enabled))
 					Unbind(control);
 			}
 		}
@@ -136,6 +145,14 @@ namespace Welririx.UI.Web.Controls
 				Redirect(target);
 				return;
 			}
+		}
+
+		/// <summary>Shows the title and the messages above the view (once its view state is saved).</summary>
+		protected override void OnSaveStateComplete(EventArgs e)
+		{
+			base.OnSaveStateComplete(e);
+			if (Applet == null || m_redirecting)
+				return;
 			string title = HeaderTitle ?? Applet.Title;
 			if (title != null && Header != null)
 				Title = title;

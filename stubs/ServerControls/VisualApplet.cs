@@ -157,7 +157,9 @@ namespace Welririx.UI.Web
 		public Result Invoke(string name, object[] args)
 		{
 			MethodInfo[] methods = GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance).Where(m => m.Name == name).ToArray();
-			MethodInfo method = methods.FirstOrDefault(m => m.GetParameters().Length == args.Length && !IsParams(m))
+			MethodInfo method = methods.FirstOrDefault(m => m.GetParameters().Length == args.Length && !IsParams(m)
+					&& m.GetParameters().Select((p, i) => args[i] == null || p.ParameterType.IsInstanceOfType(args[i])).All(fits => fits))
+				?? methods.FirstOrDefault(m => m.GetParameters().Length == args.Length && !IsParams(m))
 				?? methods.FirstOrDefault(IsParams)
 				?? methods.FirstOrDefault(m => m.GetParameters().Length == 0);
 			if (method == null)

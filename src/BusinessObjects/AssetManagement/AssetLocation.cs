@@ -52,11 +52,20 @@ namespace Welririx.AssetManagement
 		public double ZCoordinate { get; set; }
 
 		/// <summary>
-		/// Loads the location of the address for the asset type.
+		/// Loads the location of the address for the asset type; where it has none, the location is empty.
 		/// </summary>
 		public override Result Load()
 		{
-			return LoadBy("Address", "AssetType");
+			Result result = LoadBy("Address", "AssetType");
+			if (result.IsNoDataFound)
+			{
+				int addressKey = Address.AddressKey;
+				int assetType = AssetType.AssetType;
+				Clear();
+				Address.AddressKey = addressKey;
+				AssetType.AssetType = assetType;
+			}
+			return result;
 		}
 	}
 

@@ -1,0 +1,148 @@
+using Welririx.AssetManagement;
+using Welririx.AssetManagement.Plant;
+using Welririx.Core;
+using Welririx.Property;
+using Xunit;
+
+namespace Plant.Tests
+{
+	/// <summary>Job 1: creating assets in the browser, from Default.aspx to the status view.</summary>
+	[Collection("web")]
+	public class CreateAssetTests
+	{
+		private readonly WebServer m_server;
+
+		public CreateAssetTests(WebServer server)
+		{
+			m_server = server;
+		}
+
+		private static IAsset Stored(string moniker, string id)
+		{
+			IAsset asset = (IAsset)ServerApplication.NewComponent(moniker, null);
+			asset.ID = id;
+			return asset.LoadByID().IsNoDataFound ? null : asset;
+		}
+
+		/// <summary>A new address with an asset location of so many positions for plant equipment.</summary>
+		private static int NewPositionedAddress(int positions)
+		{
+			Address address = new Address { FullAddress = TestDatabase.NewID("Pump Row") };
+			address.Save();
+			AssetLocation location = new AssetLocation { Position = positions, Area = "NORTH", MapNumber = "MAP-7" };
+			location.Address.AddressKey = address.AddressKey;
+			location.AssetType.AssetType = 3;
+			location.Save();
+			return address.AddressKey;
+		}
+
+		[Theory]
+		[InlineData("PlantEquipmentApplet", "Welririx.AssetManagement.Plant.PlantEquipment")]
+		[InlineData("PlantMiscellaneousApplet", "Welririx.AssetManagement.Plant.PlantMiscellaneous")]
+		[InlineData("PlantFacilityApplet", "Welririx.AssetManagement.Plant.PlantFacility")]
+		[InlineData("PlantFluidStorageApplet", "Welririx.AssetManagement.Plant.FluidStorageUnit")]
+		public void AnAssetIsCreatedThroughNextAndFinishAndItsIDCannotBeTakenAgain(string applet, string moniker)
+		{
+			string id = TestDatabase.NewID("UNIT");
+			Browser browser = new Browser(m_server);
+			View add = browser.Launch(applet).Click("Next", "EBUnitID", id, "EBAssetDescription", "Made by a test", "EBArea", "NORTH");
+			Assert.Contains("Add.aspx", add.Url);
+			View status = add.Click("Finish");
+			Assert.Contains("AssetManagementStatus.aspx", status.Url);
+			Assert.Contains("The asset was added.", status.Html);
+			Assert.Contains(id, status.Html);
+			Assert.Contains("Open in its InfoViewer", status.Html);
+			IAsset stored = Stored(moniker, id);
+			Assert.Equal("Made by a test", stored.UnitDesc);
+			Assert.Equal("NORTH", stored.Area.Code);
+
+			View again = browser.Launch(applet).Click("Next", "EBUnitID", id);
+			Assert.Contains("CreatePlant", again.Url);
+			Assert.Equal("This ID is already in use.", again.ValidationAt("EBUnitID"));
+		}
+
+		[Fact]
+		public void AnIDTakenBetweenNextAndFinishIsRefusedAtFinish()
+		{
+			string id = TestDatabase.NewID("PMS");
+			View add = new Browser(m_server).Launch("PlantMiscellaneousApplet").Click("Next", "EBUnitID", id);
+			PlantMiscellaneous other = new PlantMiscellaneous { ID = id };
+			other.AddAsset();
+			View refused = add.Click("Finish");
+			Assert.Contains("PlantMiscellaneousAdd.aspx", refused.Url);
+			Assert.Equal(new[] { "This ID is already in use." }, refused.Messages);
+		}
+
+		[Fact]
+		public void AnEquipmentPositionMustBeOneItsAddressOffersAndIsFree()
+		{
+			int address = NewPositionedAddress(2);
+			PlantEquipment occupant = new PlantEquipment { ID = TestDatabase.NewID("PEQ"), Position = 1 };
+			occupant.Address.AddressKey = address;
+			Assert.True(occupant.AddAsset().IsSuccess);
+
+			View create = new Browser(m_server).Launch("PlantEquipmentApplet").Change("uccAddress", "uccAddress", address.ToString(), "EBUnitID", TestDatabase.NewID("PEQ"));
+			Assert.Contains("Position *", create.Html);
+			Assert.Equal("Required", create.Click("Next", "EBPosition", "").ValidationAt("EBPosition"));
+			Assert.Equal("The position is above the highest position of the address.", create.Click("Next", "EBPosition", "3").ValidationAt("EBPosition"));
+			Assert.Equal("Give a position of the address.", create.Click("Next", "EBPosition", "0").ValidationAt("EBPosition"));
+			Assert.Equal("Another asset stands at this position of the address.", create.Click("Next", "EBPosition", "1").ValidationAt("EBPosition"));
+			Assert.Contains("PlantEquipmentAdd.aspx", create.Click("Next", "EBPosition", "2").Url);
+
+			View unpositioned = new Browser(m_server).Launch("PlantEquipmentApplet").Click("Next", "EBUnitID", TestDatabase.NewID("PEQ"), "EBPosition", "1");
+			Assert.Equal("The position is above the highest position of the address.", unpositioned.ValidationAt("EBPosition"));
+		}
+
+		[Theory]
+		[InlineData("", "Yes", "NORTH", "MAP-7")]
+		[InlineData("", "No", "", "")]
+		[InlineData("SOUTH", "Fill the blanks from the address", "SOUTH", "MAP-7")]
+		[InlineData("SOUTH", "Use the location of the address", "NORTH", "MAP-7")]
+		[InlineData("SOUTH", "Keep the location entered", "SOUTH", "")]
+		public void FinishAsksWhetherTheAddressLocationIsUsed(string enteredArea, string answer, string area, string mapNumber)
+		{
+			int address = NewPositionedAddress(1);
+			string id = TestDatabase.NewID("PEQ");
+			View add = new Browser(m_server).Launch("PlantEquipmentApplet")
+				.Change("uccAddress", "uccAddress", address.ToString(), "EBUnitID", id)
+				.Click("Next", "EBPosition", "1", "EBArea", enteredArea);
+			View popup = add.Click("Finish");
+			Assert.Contains(enteredArea == "" ? "AssetLocationPopup.aspx" : "AssetLocationPopup2.aspx", popup.Url);
+			Assert.Equal("NORTH", popup.Value("EBLocArea"));
+			Assert.Contains("AssetManagementStatus.aspx", popup.Click(answer).Url);
+			IAsset stored = Stored("Welririx.AssetManagement.Plant.PlantEquipment", id);
+			Assert.Equal(area, stored.Area.Code ?? "");
+			Assert.Equal(mapNumber, stored.MapNumber ?? "");
+		}
+
+		[Fact]
+		public void TheEquipmentTypeGivesTheUnitOfWork()
+		{
+			PlantEquipmentType type = new PlantEquipmentType { Code = TestDatabase.NewID("PUMP") };
+			type.UnitOfWork.Code = "HR";
+			type.Save();
+			string id = TestDatabase.NewID("PEQ");
+			View add = new Browser(m_server).Launch("PlantEquipmentApplet").Click("Next", "EBUnitID", id);
+			Assert.Equal("", add.Change("EBUnitType", "EBUnitType", "NOSUCHTYPE").Value("ebTotUsgUOM"));
+			View typed = add.Change("EBUnitType", "EBUnitType", type.Code);
+			Assert.Equal("HR", typed.Value("ebTotUsgUOM"));
+			typed.Click("Finish");
+			PlantEquipment stored = (PlantEquipment)Stored("Welririx.AssetManagement.Plant.PlantEquipment", id);
+			Assert.Equal("HR", stored.TotalUsageUOM.Code);
+			Assert.Equal(type.Code, stored.UnitType.Code, true);
+		}
+
+		[Fact]
+		public void TheFacilityLinkComponentGridStaysRemovedWithoutTheLicenceAndCancelAddsNothing()
+		{
+			string id = TestDatabase.NewID("FAC");
+			View add = new Browser(m_server).Launch("PlantFacilityApplet").Click("Next", "EBUnitID", id);
+			Assert.DoesNotContain("gcLinkComponent", add.Html);
+			View again = add.Click("Finish", "EBFacilityArea", "not a number");
+			Assert.Equal("Enter a number", again.ValidationAt("EBFacilityArea"));
+			Assert.DoesNotContain("gcLinkComponent", again.Html);
+			Assert.Contains("Default.aspx", again.Click("Cancel").Url);
+			Assert.Null(Stored("Welririx.AssetManagement.Plant.PlantFacility", id));
+		}
+	}
+}
