@@ -133,6 +133,37 @@ namespace Plant.Tests
 		}
 
 		[Fact]
+		public void ACopyOfAnAssetTakesItsValuesAndItsTiresOrLinkComponentsButNotItsID()
+		{
+			PlantEquipment equipment = new PlantEquipment { ID = TestDatabase.NewID("PEQ"), UnitDesc = "Original pump", ProcessCollectionsRecursively = true };
+			equipment.AssetTires.Add(new AssetTires { TirePosition = "LF" });
+			equipment.AddAsset();
+			PlantFacility facility = new PlantFacility { ID = TestDatabase.NewID("FAC"), ProcessCollectionsRecursively = true };
+			FACLinkComponent link = new FACLinkComponent();
+			link.ComponentType.Code = "ROOF";
+			facility.FACLinkComponents.Add(link);
+			facility.AddAsset();
+
+			foreach (IAsset source in new IAsset[] { equipment, facility })
+			{
+				string applet = source is PlantEquipment ? "PlantEquipmentApplet" : "PlantFacilityApplet";
+				View create = new Browser(m_server).Get("/Default.aspx?launch=Welririx.AssetManagement.Plant." + applet + "&arg=" + source.AssetKey);
+				Assert.Equal("", create.Value("EBUnitID"));
+				Assert.Equal(source.UnitDesc ?? "", create.Value("EBAssetDescription"));
+				string id = TestDatabase.NewID("COPY");
+				Assert.Contains("AssetManagementStatus.aspx", create.Click("Next", "EBUnitID", id).Click("Finish").Url);
+				IAsset copy = Stored(source.GetType().FullName, id);
+				Assert.NotEqual(source.AssetKey, copy.AssetKey);
+				if (source is PlantEquipment)
+					Assert.Equal("LF", ((IAssetTires)copy.AssetTires[0]).TirePosition);
+				else
+					Assert.Equal("ROOF", ((IFACLinkComponent)copy.FACLinkComponents[0]).ComponentType.Code);
+				source.LoadByKey();
+				Assert.Equal(1, source.AssetTires.Count + source.FACLinkComponents.Count);
+			}
+		}
+
+		[Fact]
 		public void TheFacilityLinkComponentGridStaysRemovedWithoutTheLicenceAndCancelAddsNothing()
 		{
 			string id = TestDatabase.NewID("FAC");

@@ -445,11 +445,23 @@ namespace Welririx.Core.Business
 				object value = other.GetValue(from, null);
 				Component reference = property.GetValue(this, null) as Component;
 				if (reference != null && value is Component)
-					reference.CopyFrom((Component)value, true);
+					reference.CopyValues((Component)value);
 				else if (!(value is Component) && property.PropertyType.IsInstanceOfType(value) || value == null)
 					property.SetValue(this, value, null);
 			}
 			return Result.Success;
+		}
+
+		/// <summary>Makes a reference refer to what another one refers to: the key and the plain values.</summary>
+		private void CopyValues(Component from)
+		{
+			Clear();
+			foreach (PropertyInfo property in PersistentProperties(GetType()).Where(p => !typeof(IComponent).IsAssignableFrom(p.PropertyType)))
+			{
+				PropertyInfo other = Find(from.GetType(), property.Name);
+				if (other != null)
+					property.SetValue(this, other.GetValue(from, null), null);
+			}
 		}
 		#endregion
 	}
@@ -527,12 +539,12 @@ namespace Welririx.Core.Business
 		private DBOperativeCollection Filters()
 		{
 			DBOperativeCollection filters = new DBOperativeCollection();
-			foreach (PropertyInfo property in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+			foreach (PropertyInfo property in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
 			{
-				if (!property.CanWrite || !typeof(ComponentCollection).IsAssignableFrom(property.DeclaringType) || property.DeclaringType == typeof(ComponentCollection))
+				if (!property.CanWrite || property.DeclaringType == typeof(ComponentCollection))
 					continue;
 				object value = property.GetValue(this, null);
-				if (value != null && !value.Equals(Activator.CreateInstance(property.PropertyType.IsValueType ? property.PropertyType : typeof(object))) && !"".Equals(value))
+				if (value != null && !"".Equals(value) && !(property.PropertyType.IsValueType && value.Equals(Activator.CreateInstance(property.PropertyType))))
 					filters.Add(new IDOperativeByCommonID("", "Item." + property.Name, value));
 			}
 			if (ParentProperty != null)

@@ -223,7 +223,7 @@ namespace Welririx.UI.Web
 		}
 
 		/// <summary>Shows an .ascx view, hosted by the platform page.</summary>
-		public virtual Result InitView(string ascxUrl)
+		protected Result InitView(string ascxUrl)
 		{
 			return OpenWindow(ascxUrl, Width, Height);
 		}
