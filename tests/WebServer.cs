@@ -19,6 +19,7 @@ namespace Plant.Tests
 	public sealed class WebServer : IDisposable
 	{
 		private readonly Process m_process;
+		private readonly string m_runDir;
 
 		public WebServer()
 		{
@@ -33,7 +34,8 @@ namespace Plant.Tests
 			BaseUrl = "http://127.0.0.1:" + port;
 			ProcessStartInfo start = new ProcessStartInfo("bash", Path.Combine(repo, "start.sh")) { UseShellExecute = false, RedirectStandardOutput = true };
 			start.EnvironmentVariables["PORT"] = port.ToString();
-			start.EnvironmentVariables["RUN_DIR"] = Path.Combine(Path.GetTempPath(), "plant-tests-run-" + port);
+			m_runDir = Path.Combine(Path.GetTempPath(), "plant-tests-run-" + port);
+			start.EnvironmentVariables["RUN_DIR"] = m_runDir;
 			start.EnvironmentVariables["PLANT_DATABASE_FILE"] = Welririx.DataInterface.Storage.DatabasePath;
 			m_process = Process.Start(start);
 			for (int i = 0; i < 240; i++)
@@ -56,6 +58,7 @@ namespace Plant.Tests
 		{
 			Process.Start("kill", "-TERM " + m_process.Id).WaitForExit();
 			m_process.WaitForExit(10000);
+			Directory.Delete(m_runDir, true);
 		}
 	}
 

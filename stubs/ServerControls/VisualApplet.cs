@@ -176,8 +176,7 @@ namespace Welririx.UI.Web
 			}
 			catch (TargetInvocationException e)
 			{
-				OpenErrorBox(e.InnerException);
-				return new Result(30202, ResultSeverity.Error, e.InnerException.Message);
+				return new Result(30202, ResultSeverity.Error, "Error: " + e.InnerException.Message);
 			}
 		}
 
