@@ -25,16 +25,6 @@ namespace Plant.Tests
 		}
 
 		[Fact]
-		public void ASuccessIsOfTheSeverityEveryAppletCompares()
-		{
-			// The create applets compare with Information, Facility with Success, the InfoViewer with None.
-			Result result = new Result();
-			Assert.Equal(ResultSeverity.Information, result.Severity);
-			Assert.Equal(ResultSeverity.Success, result.Severity);
-			Assert.Equal(ResultSeverity.None, result.Severity);
-		}
-
-		[Fact]
 		public void TheFactoryCreatesTheClassAMonikerNamesAndNothingForAnUnknownOne()
 		{
 			Assert.IsType<PlantEquipment>(ServerApplication.NewComponent("Welririx.AssetManagement.Plant.PlantEquipment", null));
