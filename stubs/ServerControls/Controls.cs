@@ -15,19 +15,16 @@ namespace Welririx.UI.Web.Controls
 {
 	internal static class Html
 	{
-		/// <summary>Writes a caption label for a control.</summary>
-		public static void Caption(HtmlTextWriter writer, Control control, string caption, bool required)
+		/// <summary>Writes a control as a field: its caption, the control and its validation message.</summary>
+		public static void Field(HtmlTextWriter writer, Control control, string caption, bool required, string message, Action render)
 		{
-			if (string.IsNullOrEmpty(caption))
-				return;
-			writer.Write("<label for=\"" + control.ClientID + "\">" + caption + (required ? " *" : "") + "</label> ");
-		}
-
-		/// <summary>Writes the validation message of a control.</summary>
-		public static void Message(HtmlTextWriter writer, string message)
-		{
+			writer.Write("<span class=\"field\">");
+			if (!string.IsNullOrEmpty(caption))
+				writer.Write("<label for=\"" + control.ClientID + "\">" + caption + (required ? " *" : "") + "</label> ");
+			render();
 			if (!string.IsNullOrEmpty(message))
 				writer.Write(" <span class=\"validation\">" + HttpUtility.HtmlEncode(message) + "</span>");
+			writer.Write("</span>");
 		}
 
 		/// <summary>Text of a value, formatted with a format such as "{0:d}".</summary>
@@ -104,11 +101,7 @@ namespace Welririx.UI.Web.Controls
 
 		protected override void Render(HtmlTextWriter writer)
 		{
-			writer.Write("<span class=\"field\">");
-			Html.Caption(writer, this, Caption, Required);
-			base.Render(writer);
-			Html.Message(writer, ValidationMessage);
-			writer.Write("</span>");
+			Html.Field(writer, this, Caption, Required, ValidationMessage, () => base.Render(writer));
 		}
 	}
 
@@ -146,11 +139,7 @@ namespace Welririx.UI.Web.Controls
 
 		protected override void Render(HtmlTextWriter writer)
 		{
-			writer.Write("<span class=\"field\">");
-			Html.Caption(writer, this, Caption, Required);
-			base.Render(writer);
-			Html.Message(writer, ValidationMessage);
-			writer.Write("</span>");
+			Html.Field(writer, this, Caption, Required, ValidationMessage, () => base.Render(writer));
 		}
 	}
 

@@ -265,9 +265,7 @@ namespace Welririx.UI.Web.Controls
 	{
 		public enum AttrStyle
 		{
-			Required,
-			Enabled,
-			Visible
+			Required
 		}
 
 		private readonly string m_control;

@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement
 	{
 		PEQ = 3,
 		PFAC = 4,
-		PFSU = 34,
 		PMS = 75
 	}
 
@@ -16,10 +15,7 @@ namespace Welririx.AssetManagement
 	/// </summary>
 	public enum EnumAssetType
 	{
-		PlantEquipment = 3,
-		PlantFacility = 4,
-		FluidStorageUnit = 34,
-		PlantMiscellaneous = 75
+		FluidStorageUnit = 34
 	}
 
 	/// <summary>
@@ -35,8 +31,6 @@ namespace Welririx.AssetManagement
 	/// </summary>
 	public enum EnumBaseAccessGroup
 	{
-		PLANT_EQUIPMENT_INSPECTIONS = 3823,
-		PLANT_MISCELLANEOUS_INSPECTIONS = 3833,
 		PLANT_FLUIDSTORAGEUNIT_INSPECTIONS = 3853
 	}
 }
