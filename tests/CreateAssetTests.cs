@@ -25,7 +25,7 @@ namespace Plant.Tests
 		}
 
 		/// <summary>A new address with an asset location of so many positions for plant equipment.</summary>
-		private static int NewPositionedAddress(int positions)
+		internal static int NewPositionedAddress(int positions)
 		{
 			Address address = new Address { FullAddress = TestDatabase.NewID("Pump Row") };
 			address.Save();

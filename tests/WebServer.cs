@@ -130,9 +130,11 @@ namespace Plant.Tests
 			foreach (Match input in Regex.Matches(Html, "<input[^>]*>"))
 			{
 				string type = Attribute(input.Value, "type");
-				if (type != "submit" && Attribute(input.Value, "disabled") == null && Attribute(input.Value, "name") != null)
+				if (type != "submit" && type != "file" && (type != "checkbox" || input.Value.Contains("checked")) && Attribute(input.Value, "disabled") == null && Attribute(input.Value, "name") != null)
 					form[Attribute(input.Value, "name")] = Attribute(input.Value, "value") ?? "";
 			}
+			foreach (Match text in Regex.Matches(Html, "<textarea[^>]*>([^<]*)<"))
+				form[Attribute(text.Value, "name")] = WebUtility.HtmlDecode(text.Groups[1].Value);
 			foreach (Match select in Regex.Matches(Html, "<select[^>]*>.*?</select>", RegexOptions.Singleline))
 			{
 				Match selected = Regex.Match(select.Value, "<option[^>]*selected=\"selected\"[^>]*>");
@@ -153,32 +155,52 @@ namespace Plant.Tests
 		/// <summary>Sets fields and posts back as the control with the name does when it changes.</summary>
 		public View Change(string control, params string[] fields)
 		{
+			return PostBack(control, "", fields);
+		}
+
+		/// <summary>Sets fields and posts back to a control with an argument, as its links do.</summary>
+		public View PostBack(string control, string argument, params string[] fields)
+		{
 			Dictionary<string, string> form = Fill(fields);
 			form["__EVENTTARGET"] = control;
-			form["__EVENTARGUMENT"] = "";
+			form["__EVENTARGUMENT"] = argument;
 			return m_browser.Post(this, form);
 		}
 
+		/// <summary>Shows a tab of the InfoViewer's tab pane.</summary>
+		public View Tab(string tab)
+		{
+			return PostBack("TPViewer", tab);
+		}
+
+		/// <summary>Follows the link with the text in the grid row that shows the text given.</summary>
+		public View Follow(string link, string rowText)
+		{
+			Match row = Regex.Match(Html, "<tr>(?:(?!</tr>).)*>" + Regex.Escape(rowText) + "<(?:(?!</tr>).)*__doPostBack\\(&#39;([^&]*)&#39;,&#39;([^&]*)&#39;\\)\">" + link + "<");
+			return PostBack(WebUtility.HtmlDecode(row.Groups[1].Value), WebUtility.HtmlDecode(row.Groups[2].Value));
+		}
+
+		/// <summary>The form with fields set: a field is named by its control's ID, inside a tab or view too.</summary>
 		private Dictionary<string, string> Fill(string[] fields)
 		{
 			Dictionary<string, string> form = Form();
 			for (int i = 0; i < fields.Length; i += 2)
-				form[fields[i]] = fields[i + 1];
+				form[form.Keys.FirstOrDefault(k => k.EndsWith("$" + fields[i])) ?? fields[i]] = fields[i + 1];
 			return form;
 		}
 
 		/// <summary>The value a control shows.</summary>
 		public string Value(string id)
 		{
-			Match input = Regex.Match(Html, "<input[^>]*id=\"" + id + "\"[^>]*>");
-			return Attribute(input.Value, "value") ?? "";
+			Match input = Regex.Match(Html, "<(input|textarea)[^>]*id=\"(\\w+_)?" + id + "\"[^>]*>([^<]*)");
+			return input.Groups[1].Value == "textarea" ? WebUtility.HtmlDecode(input.Groups[3].Value) : Attribute(input.Value, "value") ?? "";
 		}
 
 		/// <summary>The validation message at a control, or null.</summary>
 		public string ValidationAt(string id)
 		{
-			Match message = Regex.Match(Html, "id=\"" + id + "\"[^>]*/?>(</select>)?\\s*<span class=\"validation\">([^<]*)<");
-			return message.Success ? WebUtility.HtmlDecode(message.Groups[2].Value) : null;
+			Match message = Regex.Match(Html, "id=\"(\\w+_)?" + id + "\"[^>]*/?>(</select>)?\\s*<span class=\"validation\">([^<]*)<");
+			return message.Success ? WebUtility.HtmlDecode(message.Groups[3].Value) : null;
 		}
 
 		/// <summary>The messages shown in message boxes.</summary>

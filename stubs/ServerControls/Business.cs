@@ -44,9 +44,12 @@ namespace Welririx.Core.Business
 		private static readonly ConcurrentDictionary<Type, PropertyInfo[]> s_properties = new ConcurrentDictionary<Type, PropertyInfo[]>();
 		private static readonly ConcurrentDictionary<Type, string[]> s_families = new ConcurrentDictionary<Type, string[]>();
 
+		/// <summary>A new component; its text properties hold the platform's empty string, not null.</summary>
 		protected Component()
 		{
 			AutoLoad = true;
+			foreach (PropertyInfo property in PersistentProperties(GetType()).Where(p => p.PropertyType == typeof(string)))
+				property.SetValue(this, NullDefault.StringDefault, null);
 		}
 
 		public User User { get; set; }
@@ -192,7 +195,7 @@ namespace Welririx.Core.Business
 			try
 			{
 				if (inner == typeof(string))
-					return text;
+					return text ?? NullDefault.StringDefault;
 				if (string.IsNullOrEmpty(text))
 					return type.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(type) : null;
 				if (inner.IsEnum)

@@ -2,6 +2,7 @@
 // render plain HTML, bind to the applet's components through BindType/DataField and post back the rules
 // they name.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -10,6 +11,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 
 namespace Welririx.UI.Web.Controls
 {
@@ -36,6 +38,13 @@ namespace Welririx.UI.Web.Controls
 				return string.Format(CultureInfo.InvariantCulture, format, value);
 			IFormattable formattable = value as IFormattable;
 			return formattable != null ? formattable.ToString(value is DateTime ? "d" : null, CultureInfo.InvariantCulture) : value.ToString();
+		}
+
+		/// <summary>A link that posts back to a control with an argument.</summary>
+		public static string PostBackLink(Control control, string argument, string text)
+		{
+			return "<a href=\"javascript:" + HttpUtility.HtmlAttributeEncode(control.Page.ClientScript.GetPostBackEventReference(control, argument)) + "\">"
+				+ HttpUtility.HtmlEncode(text) + "</a>";
 		}
 
 		/// <summary>Runs a rule of the hosting platform page.</summary>
@@ -66,13 +75,13 @@ namespace Welririx.UI.Web.Controls
 			set { ViewState["Required"] = value; }
 		}
 
-		public object Value
+		public virtual object Value
 		{
 			get { return Text; }
 			set { Text = Html.Text(value, Format); }
 		}
 
-		public string Validate()
+		public virtual string Validate()
 		{
 			string text = Text.Trim();
 			double number;
@@ -233,9 +242,15 @@ namespace Welririx.UI.Web.Controls
 	{
 	}
 
-	/// <summary>Ties the user-control containers of a view to the applet's components; it renders nothing.</summary>
+	/// <summary>
+	/// Ties the user-control containers of a view to the applet's components: a control bound to BindType
+	/// is bound to the CompList id OverrideBindType instead. It renders nothing.
+	/// </summary>
 	public class UCCBindOverride : WebControl
 	{
+		public string BindType { get; set; }
+		public string OverrideBindType { get; set; }
+
 		protected override void Render(HtmlTextWriter writer)
 		{
 		}
@@ -336,6 +351,10 @@ namespace Welririx.UI.Web.Controls
 		/// <summary>Item property whose value keys a row; the item's key when empty.</summary>
 		public string KeyField { get; set; }
 		public string DeleteRule { get; set; }
+		/// <summary>Rule run with a row's key when the row is chosen.</summary>
+		public string SelectRule { get; set; }
+		/// <summary>Text of the link that chooses a row.</summary>
+		public string SelectText { get; set; }
 
 		public string Bind
 		{
@@ -380,8 +399,13 @@ namespace Welririx.UI.Web.Controls
 		{
 			Page page = Page as Page;
 			ComponentCollection items = page == null || page.Applet == null ? null : page.Applet.GetComponentProperty(Bind) as ComponentCollection;
-			if (items == null)
-				return;
+			if (items != null)
+				ShowItems(items);
+		}
+
+		/// <summary>Shows components as the rows, one cell for each column's DataField.</summary>
+		public void ShowItems(IEnumerable items)
+		{
 			State.ClearData();
 			foreach (Component item in items)
 			{
@@ -399,6 +423,8 @@ namespace Welririx.UI.Web.Controls
 				State.DeletedKeys = new object[] { eventArgument.Substring("delete:".Length) };
 				Html.RunRule(this, DeleteRule);
 			}
+			else if (eventArgument != null && eventArgument.StartsWith("select:"))
+				Html.RunRule(this, SelectRule, eventArgument.Substring("select:".Length));
 		}
 
 		protected override void OnPreRender(EventArgs e)
@@ -406,6 +432,7 @@ namespace Welririx.UI.Web.Controls
 			base.OnPreRender(e);
 			ViewState.SetItemDirty("State", true);
 		}
+
 
 		protected override void Render(HtmlTextWriter writer)
 		{
@@ -425,8 +452,10 @@ namespace Welririx.UI.Web.Controls
 					row.Cells.TryGetValue(column.ID, out text);
 					writer.Write("<td>" + HttpUtility.HtmlEncode(text ?? "") + "</td>");
 				}
+				if (!string.IsNullOrEmpty(SelectRule))
+					writer.Write("<td>" + Html.PostBackLink(this, "select:" + row.Key, SelectText ?? "Open") + "</td>");
 				if (!string.IsNullOrEmpty(DeleteRule))
-					writer.Write("<td><a href=\"javascript:" + Page.ClientScript.GetPostBackEventReference(this, "delete:" + row.Key).Replace("\"", "&quot;") + "\">Delete</a></td>");
+					writer.Write("<td>" + Html.PostBackLink(this, "delete:" + row.Key, "Delete") + "</td>");
 				writer.Write("</tr>");
 			}
 			if (State.Rows.Count == 0 && !string.IsNullOrEmpty(EmptyText))
@@ -437,36 +466,119 @@ namespace Welririx.UI.Web.Controls
 	#endregion
 
 	#region Tabs
-	/// <summary>A set of tab pages, one shown at a time.</summary>
+	/// <summary>
+	/// A set of tab pages, one shown at a time. Choosing a tab shows it and runs its Method rule with the
+	/// Method as argument (the rule fills the tab).
+	/// </summary>
 	[ParseChildren(false)]
-	public class TabPane : Panel
+	public class TabPane : Panel, IPostBackEventHandler
 	{
-		public string CurrentTab { get; set; }
+		/// <summary>ID of the tab shown; the first tab when none is set.</summary>
+		public string CurrentTab
+		{
+			get { return ViewState["CurrentTab"] as string ?? Controls.OfType<TabPage>().Select(t => t.ID).FirstOrDefault(); }
+			set { ViewState["CurrentTab"] = value; }
+		}
+
+		protected override void AddParsedSubObject(object obj)
+		{
+			if (obj is TabPage)
+				base.AddParsedSubObject(obj);
+		}
+
+		public void RaisePostBackEvent(string eventArgument)
+		{
+			TabPage tab = Controls.OfType<TabPage>().FirstOrDefault(t => t.ID == eventArgument);
+			if (tab == null)
+				return;
+			CurrentTab = tab.ID;
+			Html.RunRule(this, tab.Method, tab.Method);
+		}
+
+		protected override void RenderContents(HtmlTextWriter writer)
+		{
+			writer.Write("<div class=\"tabs\">");
+			foreach (TabPage tab in Controls.OfType<TabPage>())
+				writer.Write(tab.ID == CurrentTab ? "<b>" + HttpUtility.HtmlEncode(tab.Caption) + "</b> " : Html.PostBackLink(this, tab.ID, tab.Caption) + " ");
+			writer.Write("</div>");
+			foreach (TabPage tab in Controls.OfType<TabPage>())
+			{
+				tab.Style["display"] = tab.ID == CurrentTab ? "block" : "none";
+				tab.RenderControl(writer);
+			}
+		}
 	}
 
-	/// <summary>A tab whose content an applet rule (Method) fills.</summary>
+	/// <summary>
+	/// A tab whose content an applet rule (Method) fills with a user control; the content is loaded again on
+	/// each postback, with its state.
+	/// </summary>
 	[ParseChildren(false)]
-	public class TabPage : Panel
+	public class TabPage : Panel, INamingContainer
 	{
 		public string AppletId { get; set; }
 		public string Method { get; set; }
 		public string Caption { get; set; }
 
-		/// <summary>Loads a user control as the tab's content.</summary>
+		/// <summary>Loads a user control as the tab's content and binds it to the applet's components.</summary>
 		public Result LoadContent(string url)
 		{
-			Controls.Clear();
-			Controls.Add(Page.LoadControl(url));
+			ViewState["Content"] = url;
+			Show(url);
+			Page page = Page as Page;
+			if (page != null && page.Applet != null)
+			{
+				foreach (IBoundControl control in Welririx.UI.Web.Controls.Page.All<IBoundControl>(this))
+					page.Bind(control);
+			}
 			return Result.Success;
+		}
+
+		private void Show(string url)
+		{
+			Controls.Clear();
+			Control content = Page.LoadControl(url);
+			content.ID = "content";
+			Controls.Add(content);
+		}
+
+		protected override void LoadViewState(object savedState)
+		{
+			base.LoadViewState(savedState);
+			string url = ViewState["Content"] as string;
+			if (url != null)
+				Show(url);
 		}
 	}
 	#endregion
 
 	#region Controls of other views
-	/// <summary>Refers to an asset by its key.</summary>
+	/// <summary>Refers to an asset: shows the asset's unit ID and takes a unit ID, whose asset's key it binds.</summary>
 	public class AssetControl : EditBox
 	{
 		public string AssetType { get; set; }
+
+		private Component Asset
+		{
+			get
+			{
+				DBOperativeCollection criteria = new DBOperativeCollection();
+				criteria.Add(new IDOperativeByCommonID("AssetManagement", "Asset.ID", Text.Trim()));
+				Type asset = ServerApplication.FindType("Welririx.AssetManagement.Asset");
+				return Text.Trim().Length == 0 || asset == null ? null : Component.Query(asset, criteria).FirstOrDefault();
+			}
+		}
+
+		public override object Value
+		{
+			get { Component asset = Asset; return asset == null ? null : asset.KeyValue; }
+			set { Component asset = value as Component; Text = asset != null ? Html.Text(asset.GetPathValue("ID"), null) : Html.Text(value, null); }
+		}
+
+		public override string Validate()
+		{
+			return base.Validate() ?? (Text.Trim().Length > 0 && Asset == null ? "No asset has this unit ID" : null);
+		}
 	}
 
 	/// <summary>A from-to range of a search.</summary>
@@ -480,19 +592,100 @@ namespace Welririx.UI.Web.Controls
 	{
 	}
 
-	/// <summary>Ties a grid to a map.</summary>
+	/// <summary>Ties a grid to a map; there is no map here, so it renders nothing.</summary>
 	public class GridMapCoordinatorControl : WebControl
 	{
+		protected override void Render(HtmlTextWriter writer)
+		{
+		}
 	}
 
-	/// <summary>Comments of a record.</summary>
-	public class HTMLComments : WebControl
+	/// <summary>Comments of a record: a text area that edits the text it is bound to.</summary>
+	public class HTMLComments : TextBox, IBoundControl
 	{
+		public string BindType { get; set; }
+		public string DataField { get; set; }
+
+		public object Value
+		{
+			get { return Text; }
+			set { Text = Html.Text(value, null); }
+		}
+
+		protected override void Render(HtmlTextWriter writer)
+		{
+			writer.Write("<textarea name=\"" + UniqueID + "\" id=\"" + ClientID + "\" rows=\"8\" cols=\"80\">" + HttpUtility.HtmlEncode(Text) + "</textarea>");
+		}
 	}
 
-	/// <summary>Attachments of a record.</summary>
+	/// <summary>A file attached to a stored component.</summary>
+	public class Attachment : Component
+	{
+		[System.ComponentModel.DataAnnotations.Key]
+		public int AttachmentKey { get; set; }
+		public string OwnerMoniker { get; set; }
+		public string OwnerKey { get; set; }
+		public string FileName { get; set; }
+		/// <summary>The file's bytes, in base 64.</summary>
+		public string Content { get; set; }
+	}
+
+	/// <summary>
+	/// Attachments of the component BindType names: lists its files and adds the file the user sends.
+	/// </summary>
 	public class AttachmentsCtl : WebControl
 	{
+		public string BindType { get; set; }
+
+		private Component Owner
+		{
+			get
+			{
+				Page page = Page as Page;
+				return page == null || page.Applet == null ? null : page.Applet.CompList.GetByID(page.BindTypeOf(BindType)) as Component;
+			}
+		}
+
+		private List<Attachment> Files(Component owner)
+		{
+			DBOperativeCollection criteria = new DBOperativeCollection();
+			criteria.Add(new IDOperativeByCommonID("", "Attachment.OwnerMoniker", owner.GetType().FullName));
+			criteria.Add(new IDOperativeByCommonID("", "Attachment.OwnerKey", Html.Text(owner.KeyValue, null)));
+			return Component.Query(typeof(Attachment), criteria).Cast<Attachment>().ToList();
+		}
+
+		protected override void OnLoad(EventArgs e)
+		{
+			base.OnLoad(e);
+			HttpPostedFile file = Page.IsPostBack ? Page.Request.Files[UniqueID] : null;
+			Component owner = Owner;
+			if (file == null || file.ContentLength == 0 || owner == null || owner.KeyValue == null)
+				return;
+			byte[] bytes = new byte[file.ContentLength];
+			file.InputStream.Read(bytes, 0, bytes.Length);
+			new Attachment
+			{
+				OwnerMoniker = owner.GetType().FullName,
+				OwnerKey = Html.Text(owner.KeyValue, null),
+				FileName = System.IO.Path.GetFileName(file.FileName),
+				Content = Convert.ToBase64String(bytes)
+			}.Save();
+		}
+
+		protected override void OnPreRender(EventArgs e)
+		{
+			base.OnPreRender(e);
+			Page.Form.Enctype = "multipart/form-data";
+		}
+
+		protected override void Render(HtmlTextWriter writer)
+		{
+			Component owner = Owner;
+			writer.Write("<ul class=\"attachments\">");
+			foreach (Attachment file in owner == null || owner.KeyValue == null ? new List<Attachment>() : Files(owner))
+				writer.Write("<li>" + HttpUtility.HtmlEncode(file.FileName) + " (" + Convert.FromBase64String(file.Content ?? "").Length + " bytes)</li>");
+			writer.Write("</ul><input type=\"file\" name=\"" + UniqueID + "\" /> <input type=\"submit\" value=\"Attach\" />");
+		}
 	}
 	#endregion
 }

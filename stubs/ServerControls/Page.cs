@@ -91,19 +91,18 @@ namespace Welririx.UI.Web.Controls
 			if (!IsPostBack)
 			{
 				Report(Applet.RunInitialLoad());
-				ViewState["Shown"] = All<Control>(this).Where(c => c.ID != null).Select(c => c.UniqueID).ToArray();
-				foreach (IBoundControl control in All<IBoundControl>(this))
-					Bind(control);
 				string rule = Applet.PendingRule;
 				if (rule != null)
 				{
 					Applet.PendingRule = null;
 					RunRule(rule, null);
 				}
+				foreach (IBoundControl control in All<IBoundControl>(this))
+					Bind(control);
 			}
 			else
 			{
-				// Controls the first GET's InitialLoad removed stay removed.
+				// Controls the first GET's InitialLoad removed stay removed (those shown last time stay).
 				string[] shown = ViewState["Shown"] as string[];
 				if (shown != null)
 				{
@@ -138,6 +137,7 @@ namespace Welririx.UI.Web.Controls
 				return;
 			foreach (Command command in m_commands)
 				command.Apply(this);
+			ViewState["Shown"] = All<Control>(this).Where(c => c.ID != null).Select(c => c.UniqueID).ToArray();
 			string target = Applet.NavigateUrl;
 			Applet.EndRequest();
 			if (target != null)
@@ -200,14 +200,22 @@ namespace Welririx.UI.Web.Controls
 			return All<Control>(this).FirstOrDefault(c => c.ID == id) ?? All<Control>(this).FirstOrDefault(c => c.UniqueID == id || c.ClientID == id);
 		}
 
-		/// <summary>Shows the bound component property in the control.</summary>
+		/// <summary>The CompList id a view's BindType stands for: itself, or the one a UCCBindOverride maps it to.</summary>
+		public string BindTypeOf(string bindType)
+		{
+			UCCBindOverride map = All<UCCBindOverride>(this).FirstOrDefault(o => o.BindType == bindType);
+			return map != null && Applet.CompList.GetByID(bindType) == null ? map.OverrideBindType : bindType;
+		}
+
+		/// <summary>Shows the bound component property in the control (an asset control is given the asset).</summary>
 		public void Bind(IBoundControl control)
 		{
-			if (string.IsNullOrEmpty(control.DataField) || Applet.CompList.GetByID(control.BindType) == null)
+			string bindType = BindTypeOf(control.BindType);
+			if (string.IsNullOrEmpty(control.DataField) || Applet.CompList.GetByID(bindType) == null)
 				return;
-			object value = Applet.GetComponentProperty(control.BindType + "." + control.DataField);
+			object value = Applet.GetComponentProperty(bindType + "." + control.DataField);
 			Component reference = value as Component;
-			control.Value = reference != null ? reference.KeyValue : value;
+			control.Value = reference != null && !(control is AssetControl) ? reference.KeyValue : value;
 		}
 
 		/// <summary>Writes the control's value into the bound component property.</summary>
@@ -216,7 +224,7 @@ namespace Welririx.UI.Web.Controls
 			IBoundControl bound = control as IBoundControl;
 			if (bound == null || string.IsNullOrEmpty(bound.DataField))
 				return;
-			Component component = Applet.CompList.GetByID(bound.BindType) as Component;
+			Component component = Applet.CompList.GetByID(BindTypeOf(bound.BindType)) as Component;
 			if (component != null)
 				component.SetPathValue(bound.DataField, bound.Value);
 		}

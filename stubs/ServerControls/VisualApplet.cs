@@ -119,6 +119,9 @@ namespace Welririx.UI.Web
 		public string CurrentView { get; private set; }
 
 		public string Title { get; private set; }
+
+		/// <summary>The applet that launched this one as its child, or null.</summary>
+		public VisualApplet ParentApplet { get; private set; }
 		#endregion
 
 		#region Launching
@@ -151,8 +154,8 @@ namespace Welririx.UI.Web
 		}
 
 		/// <summary>
-		/// Runs a public method of the applet by name: with no parameters, with a params array, or with as
-		/// many parameters as there are arguments.
+		/// Runs a public method of the applet by name: with as many parameters as there are arguments, with a
+		/// params array, with no parameters, or with more parameters (the missing ones get their defaults).
 		/// </summary>
 		public Result Invoke(string name, object[] args)
 		{
@@ -161,7 +164,8 @@ namespace Welririx.UI.Web
 					&& m.GetParameters().Select((p, i) => args[i] == null || p.ParameterType.IsInstanceOfType(args[i])).All(fits => fits))
 				?? methods.FirstOrDefault(m => m.GetParameters().Length == args.Length && !IsParams(m))
 				?? methods.FirstOrDefault(IsParams)
-				?? methods.FirstOrDefault(m => m.GetParameters().Length == 0);
+				?? methods.FirstOrDefault(m => m.GetParameters().Length == 0)
+				?? methods.FirstOrDefault(m => m.GetParameters().Length > args.Length);
 			if (method == null)
 				return new Result(30201, ResultSeverity.Error, GetType().Name + " has no rule " + name);
 			ParameterInfo[] parameters = method.GetParameters();
@@ -169,7 +173,8 @@ namespace Welririx.UI.Web
 			if (IsParams(method))
 				values = new object[] { args };
 			else
-				values = parameters.Select((p, i) => Convert(args[i], p.ParameterType)).ToArray();
+				values = parameters.Select((p, i) => i < args.Length ? Convert(args[i], p.ParameterType)
+					: p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
 			try
 			{
 				return method.Invoke(this, values) as Result ?? Result.Success;
@@ -199,6 +204,7 @@ namespace Welririx.UI.Web
 		public Result CallChildApplet(string moniker, object parent, bool newWindow, params object[] args)
 		{
 			VisualApplet child = Launch(moniker, newWindow, args);
+			child.ParentApplet = parent as VisualApplet;
 			child.Page = Page;
 			Navigate(child.NavigateUrl);
 			return Result.Success;

@@ -1,6 +1,7 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.UI.Web;
+using Welririx.UI.Web.Controls;
 
 namespace Welririx.AssetManagement
 {
@@ -49,9 +50,28 @@ namespace Welririx.AssetManagement
 			return InitialLoad(assetKey.ToString());
 		}
 
+		/// <summary>
+		/// Titles the view with the asset; without the Plant server licence the link components are shown
+		/// but not deleted, as the create page does not offer them.
+		/// </summary>
 		protected virtual Result InitialLoad(string id)
 		{
+			IAsset asset = CompList.GetByID(m_AssetCompId) as IAsset;
+			if (asset != null)
+				SetViewTabTitle(asset.ID + " " + asset.UnitDesc);
+			Grid linkComponents = FindControl("gcLinkComponent") as Grid;
+			if (linkComponents != null && !CurrentUser.HasPurchasedServerLicense("Asset Plant"))
+				linkComponents.DeleteRule = null;
 			return Result.Success;
+		}
+
+		/// <summary>
+		/// Loads a tab's view, then the view's fields again (the unit-of-measure lists of the tab).
+		/// </summary>
+		protected new Result FillTab(string sourceId, string method, string ascxUrl)
+		{
+			Result result = base.FillTab(sourceId, method, ascxUrl);
+			return result.HasFailed ? result : result + InitialLoad(m_AssetKey.ToString());
 		}
 
 		/// <summary>
@@ -73,14 +93,40 @@ namespace Welririx.AssetManagement
 			return asset == null ? Result.Success : asset.UpdateAsset();
 		}
 
+		/// <summary>
+		/// Shows the next asset of the search the InfoViewer was opened from.
+		/// </summary>
 		public virtual Result InfoNextButtonClicked(object val, bool windowClosed)
 		{
-			return Result.Success;
+			return ShowSearchResult(1);
 		}
 
+		/// <summary>
+		/// Shows the previous asset of the search the InfoViewer was opened from.
+		/// </summary>
 		public virtual Result InfoPreviousButtonClicked(object val, bool windowClosed)
 		{
-			return Result.Success;
+			return ShowSearchResult(-1);
+		}
+
+		private Result ShowSearchResult(int step)
+		{
+			AssetLookupBaseApplet lookup = ParentApplet as AssetLookupBaseApplet;
+			int index = lookup == null ? -1 : lookup.SearchKeys.IndexOf(m_AssetKey) + step;
+			if (index < 0 || index >= lookup.SearchKeys.Count)
+			{
+				OpenMessageBox("There is no " + (step > 0 ? "next" : "previous") + " asset in the search.");
+				return Result.Success;
+			}
+			return InitView((object)lookup.SearchKeys[index]);
+		}
+
+		/// <summary>
+		/// Opens the create applet of the asset type with a copy of the asset.
+		/// </summary>
+		public Result DuplicateAssetRule()
+		{
+			return CallChildApplet(m_APP_CREATEASSET, this, false, m_AssetKey);
 		}
 
 		/// <summary>
@@ -88,7 +134,14 @@ namespace Welririx.AssetManagement
 		/// </summary>
 		protected Result LoadSafetyMessageCollection()
 		{
-			return Result.Success;
+			Asset asset = CompList.GetByID(m_AssetCompId) as Asset;
+			Grid grid = FindControl("gdSafetyMessage") as Grid;
+			if (asset == null || grid == null)
+				return Result.Success;
+			asset.SafetyMessageCollection.ParentKey = asset.AssetKey;
+			Result result = asset.SafetyMessageCollection.Load();
+			grid.ShowItems(asset.SafetyMessageCollection);
+			return result.IsNoDataFound ? Result.Success : result;
 		}
 	}
 }

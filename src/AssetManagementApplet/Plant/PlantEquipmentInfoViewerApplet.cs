@@ -776,6 +776,14 @@ namespace Welririx.AssetManagement.Plant
       return this.CloseModalView(false);
     }
 
+    /// <summary>
+    /// Opens the removal of the equipment from its position.
+    /// </summary>
+    public Result RemovePlantEquipmentRule()
+    {
+      return CallChildApplet("Welririx.AssetManagement.Plant.RemovePlantEquipmentApplet", this, false, m_AssetKey);
+    }
+
     #region Asset Location Info Popup 2
     public Result OnAssetLocationInfoPopup2Button1()
     {

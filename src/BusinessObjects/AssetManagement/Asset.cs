@@ -38,6 +38,8 @@ namespace Welririx.AssetManagement
 	/// </summary>
 	public class Asset : Component, IAsset
 	{
+		private IAsset m_Site, m_Complex, m_UsageArea, m_Segment;
+
 		public Asset()
 		{
 			AssetType = new AssetTypeDefinition();
@@ -82,8 +84,18 @@ namespace Welririx.AssetManagement
 		public string TemporaryField1 { get; set; }
 		public AsBuiltUnit AsBuildUnit { get; set; }
 		public string OwnerProtType { get; set; }
+		public DateTime InstalledDate { get; set; }
 		public DateTime ExpireDate { get; set; }
 		public string ExpiredBy { get; set; }
+		public string Manufacturer { get; set; }
+		public string ModelNumber { get; set; }
+		public string SerialNumber { get; set; }
+		public string Comments { get; set; }
+		/// <summary>The assets this one belongs to (created when first asked for).</summary>
+		public IAsset Site { get { return m_Site ?? (m_Site = new Asset()); } set { m_Site = value; } }
+		public IAsset Complex { get { return m_Complex ?? (m_Complex = new Asset()); } set { m_Complex = value; } }
+		public IAsset UsageArea { get { return m_UsageArea ?? (m_UsageArea = new Asset()); } set { m_UsageArea = value; } }
+		public IAsset Segment { get { return m_Segment ?? (m_Segment = new Asset()); } set { m_Segment = value; } }
 		/// <summary>The safety messages of the asset (items of the asset class's moniker + "SafetyMessage").</summary>
 		public ComponentCollection SafetyMessageCollection { get; private set; }
 

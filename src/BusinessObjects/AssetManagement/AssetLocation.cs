@@ -87,6 +87,7 @@ namespace Welririx.AssetManagement
 		public int Position { get; set; }
 		public DateTime InstalledDate { get; set; }
 		public DateTime RemovalDate { get; set; }
+		public DateTime ReadingDate { get; set; }
 		public double Reading { get; set; }
 	}
 }

@@ -21,6 +21,15 @@ namespace Welririx.AssetManagement.Plant
 			MeasureElevationType = new UOM();
 		}
 
+		public string UnitType { get; set; }
+		public string Color { get; set; }
+		public string Surface { get; set; }
+		public string Condition { get; set; }
+		public string Material { get; set; }
+		public double AveMonthlyUsage { get; set; }
+		public string AveMonthlyUsageUOM { get; set; }
+		public double TotalUsage { get; set; }
+		public string TotalUsageUOM { get; set; }
 		public double Height { get; set; }
 		public UOM MeasureHeightType { get; set; }
 		public double Diameter { get; set; }
@@ -44,18 +53,11 @@ namespace Welririx.AssetManagement.Plant
 		{
 			AssetType.AssetType = (int)AssetTypes.PFAC;
 			MeasureAreaType = new UOM();
-			Site = new Asset();
-			Complex = new Asset();
-			UsageArea = new Asset();
-			Segment = new Asset();
 		}
 
+		public string UnitType { get; set; }
 		public double FacilityArea { get; set; }
 		public UOM MeasureAreaType { get; set; }
-		public IAsset Site { get; set; }
-		public IAsset Complex { get; set; }
-		public IAsset UsageArea { get; set; }
-		public IAsset Segment { get; set; }
 	}
 
 	#region Safety messages of each asset class
@@ -85,6 +87,7 @@ namespace Welririx.AssetManagement.Plant
 			MeasureOverflowElevationType = new UOM();
 		}
 
+		public string UnitType { get; set; }
 		public double Diameter { get; set; }
 		public UOM MeasureDiameterType { get; set; }
 		public double Height { get; set; }

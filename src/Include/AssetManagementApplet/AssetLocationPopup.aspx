@@ -1,20 +1,11 @@
 <%@ Page Language="C#" AutoEventWireup="false" Inherits="Welririx.UI.Web.Controls.Page" %>
 <%@ Register tagprefix="ucs" Namespace="Welririx.UI.Web.Controls" Assembly="ServerControls" %>
+<%@ Register tagprefix="uc" tagname="LocationOfAddress" src="LocationOfAddress.ascx" %>
 <html>
 <head runat="server"><title>Asset Location Information</title><link rel="stylesheet" href="../Styles.css" /></head>
 <body>
 <form id="form1" runat="server">
-	<ucs:GroupBox id="gbAssetLocation" runat="server" Caption="Location of the address">
-		<ucs:EditBox id="EBLocArea" runat="server" BindType="AssetLocation" DataField="Area" Caption="Area" Enabled="False" />
-		<ucs:EditBox id="EBLocSubArea" runat="server" BindType="AssetLocation" DataField="SubArea" Caption="Sub Area" Enabled="False" />
-		<ucs:EditBox id="EBLocDistrict" runat="server" BindType="AssetLocation" DataField="District" Caption="District" Enabled="False" />
-		<ucs:EditBox id="EBLocLocation" runat="server" BindType="AssetLocation" DataField="Location" Caption="Location" Enabled="False" />
-		<ucs:EditBox id="EBLocMapNumber" runat="server" BindType="AssetLocation" DataField="MapNumber" Caption="Map Number" Enabled="False" />
-		<ucs:EditBox id="EBLocParcel" runat="server" BindType="AssetLocation" DataField="Parcel.ParcelID" Caption="Parcel" Enabled="False" />
-		<ucs:EditBox id="EBLocXCoord" runat="server" BindType="AssetLocation" DataField="XCoordinate" Caption="X Coordinate" Enabled="False" />
-		<ucs:EditBox id="EBLocYCoord" runat="server" BindType="AssetLocation" DataField="YCoordinate" Caption="Y Coordinate" Enabled="False" />
-		<ucs:EditBox id="EBLocZCoord" runat="server" BindType="AssetLocation" DataField="ZCoordinate" Caption="Z Coordinate" Enabled="False" />
-	</ucs:GroupBox>
+	<uc:LocationOfAddress id="locationOfAddress" runat="server" />
 	<p>The address has an asset location. Use its location information for the equipment?</p>
 	<ucs:NavigationBar id="NavigationBar1" runat="server">
 		<ucs:Button id="btnYes" runat="server" Text="Yes" Rule="OnAssetLocationPopupYes" />

@@ -1,0 +1,37 @@
+<%@ Page Language="C#" AutoEventWireup="false" Inherits="Welririx.AssetManagement.Plant.PlantEquipmentInfoViewer" %>
+<%@ Register tagprefix="ucs" Namespace="Welririx.UI.Web.Controls" Assembly="ServerControls" %>
+<%@ Register tagprefix="ucs" Namespace="Welririx.Property" Assembly="Welririx_Controls8" %>
+<html>
+<head runat="server"><title>Plant Equipment InfoViewer</title><link rel="stylesheet" href="../../Styles.css" /></head>
+<body>
+<form id="form1" runat="server">
+	<ucs:UCCBindOverride id="uccBindOverride1" runat="server" BindType="Asset" OverrideBindType="PlantEquipment" />
+	<ucs:GroupBox id="GroupBox1" runat="server" Caption="Plant Equipment">
+		<ucs:EditBox id="EBUnitID" runat="server" BindType="PlantEquipment" DataField="ID" Caption="Unit ID" Required="True" />
+		<ucs:EditBox id="EBAssetDescription" runat="server" BindType="PlantEquipment" DataField="UnitDesc" Caption="Description" />
+		<ucs:AddressControl id="uccAddress" runat="server" AddressKey="PlantEquipment.Address.AddressKey" KeyName="AddressKey" Caption="Address" Rule="OnAddressPopupClosed" />
+		<ucs:AssetControl id="ACSubUnit" runat="server" BindType="PlantEquipment" DataField="SubunitOf" Caption="Subunit of" />
+		<ucs:GridColumn id="gcPerfKey" runat="server" Visible="False" />
+	</ucs:GroupBox>
+	<ucs:TabPane id="TPViewer" runat="server">
+		<ucs:TabPage id="tabPage1" runat="server" Caption="Location" Method="Rule_swpLocation" />
+		<ucs:TabPage id="tpStructural" runat="server" Caption="Structural" Method="Rule_swpStructural" />
+		<ucs:TabPage id="tpAssociated" runat="server" Caption="Associated" Method="Rule_swpAssociated" />
+		<ucs:TabPage id="tpNamePlate" runat="server" Caption="Name Plate" Method="Rule_swpNamePlate" />
+		<ucs:TabPage id="tpPerfInds" runat="server" Caption="Performance" Method="Rule_swpPerfInds" />
+		<ucs:TabPage id="tpSubunits" runat="server" Caption="Subunits" Method="Rule_swpSubunits" />
+		<ucs:TabPage id="tpTires" runat="server" Caption="Tires" Method="Rule_swpTires" />
+		<ucs:TabPage id="tpAttach" runat="server" Caption="Attachments" Method="Rule_swpAttach" />
+		<ucs:TabPage id="tpComments" runat="server" Caption="Comments" Method="Rule_swpComments" />
+	</ucs:TabPane>
+	<ucs:NavigationBar id="NavigationBar1" runat="server">
+		<ucs:Button id="btnSave" runat="server" Text="Save" Rule="PreUpdateRule" />
+		<ucs:Button id="btnPrevious" runat="server" Text="Previous" Rule="InfoPreviousButtonClicked" />
+		<ucs:Button id="btnNext" runat="server" Text="Next" Rule="InfoNextButtonClicked" />
+		<ucs:Button id="btnCopy" runat="server" Text="Copy" Rule="DuplicateAssetRule" />
+		<ucs:Button id="btnRemove" runat="server" Text="Remove from position" Rule="RemovePlantEquipmentRule" />
+		<ucs:Button id="btnCancel" runat="server" Text="Close" Rule="DefaultCancelRule" />
+	</ucs:NavigationBar>
+</form>
+</body>
+</html>
