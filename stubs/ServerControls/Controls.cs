@@ -297,8 +297,6 @@ namespace Welririx.UI.Web.Controls
 		public string Bind { get; set; }
 		public List<GridRow> Rows { get; private set; }
 		public object[] DeletedKeys { get; set; }
-		/// <summary>True once the rows show the bound collection.</summary>
-		public bool Loaded { get; set; }
 
 		public string AddRow(object key)
 		{
@@ -333,8 +331,6 @@ namespace Welririx.UI.Web.Controls
 		/// <summary>Shows the bound collection again when the grid renders.</summary>
 		public Result Refresh(bool reload)
 		{
-			if (reload && Bind != null)
-				Loaded = false;
 			return Result.Success;
 		}
 	}
@@ -413,7 +409,6 @@ namespace Welririx.UI.Web.Controls
 				foreach (GridColumn column in Columns.Where(c => !string.IsNullOrEmpty(c.DataField)))
 					State.SetCellData(key, column.ID, item.GetPathValue(column.DataField));
 			}
-			State.Loaded = true;
 		}
 
 		public void RaisePostBackEvent(string eventArgument)
@@ -436,7 +431,7 @@ namespace Welririx.UI.Web.Controls
 
 		protected override void Render(HtmlTextWriter writer)
 		{
-			if (!State.Loaded && !string.IsNullOrEmpty(Bind))
+			if (!string.IsNullOrEmpty(Bind))
 				LoadRows();
 			List<GridColumn> columns = Columns.Where(c => c.Visible).ToList();
 			writer.Write("<table class=\"grid\" id=\"" + ClientID + "\">");

@@ -95,7 +95,7 @@ namespace Welririx.UI.Web.Controls
 				if (rule != null)
 				{
 					Applet.PendingRule = null;
-					RunRule(rule, null);
+					RunRule(rule, null, Applet.PendingArgs);
 				}
 				foreach (IBoundControl control in All<IBoundControl>(this))
 					Bind(control);

@@ -112,6 +112,9 @@ namespace Welririx.UI.Web
 		/// <summary>A rule to run once the next view has loaded (set when a modal view closes).</summary>
 		public string PendingRule { get; set; }
 
+		/// <summary>The arguments of the pending rule.</summary>
+		public object[] PendingArgs { get; set; }
+
 		/// <summary>True once the applet has returned to the home page.</summary>
 		public bool IsClosed { get; private set; }
 
@@ -359,16 +362,29 @@ namespace Welririx.UI.Web
 			return OpenWindow(url, width, height);
 		}
 
-		/// <summary>Closes the popup view and runs the rule on the view it was opened from.</summary>
-		public Result CloseModalView(string rule)
+		/// <summary>
+		/// Closes the popup view and runs the rule, with the arguments, on the view it was opened from. With no
+		/// popup open, closes the applet and runs the rule on its parent's view, or goes back to the home page.
+		/// </summary>
+		public Result CloseModalView(string rule, params object[] args)
 		{
-			if (m_modalReturns.Count == 0)
+			VisualApplet target = this;
+			if (m_modalReturns.Count > 0)
+				OpenWindow(m_modalReturns.Pop(), Width, Height);
+			else if (ParentApplet != null && !ParentApplet.IsClosed && ParentApplet.CurrentView != null)
+			{
+				target = ParentApplet;
+				IsClosed = true;
+				Navigate(ParentApplet.ViewUrl(ParentApplet.CurrentView));
+			}
+			else
 			{
 				ReturnToHomePage();
 				return Result.Success;
 			}
-			PendingRule = rule;
-			return OpenWindow(m_modalReturns.Pop(), Width, Height);
+			target.PendingRule = rule;
+			target.PendingArgs = args;
+			return Result.Success;
 		}
 
 		/// <summary>Closes the popup view; with no popup open, closes the applet.</summary>

@@ -47,10 +47,14 @@ namespace Welririx.AssetManagement
 	{
 		[Key]
 		public int InspectionType { get; set; }
+		public string Code { get; set; }
 		public string Description { get; set; }
 		public int AssetType { get; set; }
 		public string Instructions { get; set; }
 		public string AccessGroup { get; set; }
+		/// <summary>Days between the inspections of the type.</summary>
+		public int CyclePeriod { get; set; }
+		public bool RecurringInd { get; set; }
 	}
 
 	/// <summary>A detail page of an inspection type.</summary>
@@ -157,6 +161,7 @@ namespace Welririx.AssetManagement
 			Observation = new ServiceInspectionTypeObservation();
 			Severity = new ServiceInspectionTypeObSeverity();
 			ComponentType = new ComponentType();
+			Detail = new ServiceInspectionDetail();
 		}
 
 		[Key]
@@ -166,6 +171,8 @@ namespace Welririx.AssetManagement
 		public ServiceInspectionTypeObSeverity Severity { get; set; }
 		public ComponentType ComponentType { get; set; }
 		public string Comments { get; set; }
+		/// <summary>The detail page of the inspection that describes the observation.</summary>
+		public ServiceInspectionDetail Detail { get; set; }
 	}
 
 	/// <summary>A component type an inspection type covers.</summary>

@@ -1,0 +1,92 @@
+using System.Linq;
+using Welririx.AssetManagement;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Security;
+using Xunit;
+
+namespace Plant.Tests
+{
+	/// <summary>Jobs 11 and 12: inspection types, their parts and their detail pages, in the browser.</summary>
+	[Collection("web")]
+	public class InspectionTypeTests
+	{
+		private readonly WebServer m_server;
+
+		public InspectionTypeTests(WebServer server)
+		{
+			m_server = server;
+		}
+
+		/// <summary>Creates an inspection type through the applet and chooses it.</summary>
+		private View NewType(string prefix, string code)
+		{
+			View types = new Browser(m_server).Launch(prefix + "InspectionTypeApplet").Click("New type").Click("Save", "EBCode", code, "EBDescription", code + " inspection");
+			return types.Follow("Choose", code);
+		}
+
+		[Theory]
+		[InlineData("PEQ", "Asset Management/Plant/Equipment/Inspections/")]
+		[InlineData("PMS", "Asset Management/Plant/Miscellaneous/Inspections/")]
+		[InlineData("FAC", "Asset Management/Plant/Facility/Inspections/")]
+		[InlineData("FSU", "Asset Management/Plant/Fluid Storage Unit/Inspections/")]
+		public void AnInspectionTypeGetsItsAccessGroupAndItsPartsAreListedWhenTheAppletIsOpenedAgain(string prefix, string accessGroupPath)
+		{
+			string code = TestDatabase.NewID("ANN");
+			View type = NewType(prefix, code);
+			Assert.Contains(accessGroupPath + code, User.Current.AccessGroups);
+
+			type = type.Click("Detail and instructions").Click("Save", "EBCyclePeriod", "365", "instructions", "Climb the roof.");
+			type = type.Click("Indexes").Click("Add", "EBIndexType", "CONDITION").Click("Add", "EBIndexType", "RATING").Click("Close");
+			type = type.Click("Observations").Click("Add", "EBObservationCode", "CRACK").Click("Close");
+			type = type.Follow("Choose", "CRACK").Click("Severities").Click("Add", "EBSeverityCode", "MINOR").Click("Close");
+			type = type.Click("Component types").Click("Add", "EBComponentType", "ROOF").Click("Close");
+
+			View again = new Browser(m_server).Launch(prefix + "InspectionTypeApplet").Follow("Choose", code).Follow("Choose", "CRACK");
+			foreach (string part in new[] { "CONDITION", "RATING", "CRACK", "MINOR", "ROOF" })
+				Assert.Contains("<td>" + part + "</td>", again.Html);
+			Assert.Equal("Climb the roof.", again.Click("Detail and instructions").Value("instructions"));
+		}
+
+		[Fact]
+		public void ATypeWithTheCodeOrDescriptionOfAnotherOfTheAssetTypeIsRefused()
+		{
+			string code = TestDatabase.NewID("ANN");
+			NewType("FAC", code);
+			View info = new Browser(m_server).Launch("FACInspectionTypeApplet").Click("New type");
+			Assert.Equal("Another inspection type has this code.", info.Click("Save", "EBCode", code.ToLower(), "EBDescription", "Other").ValidationAt("EBCode"));
+			Assert.Equal("Another inspection type has this description.", info.Click("Save", "EBCode", "OTHER", "EBDescription", code + " INSPECTION").ValidationAt("EBDescription"));
+			Assert.Contains(code, NewType("PEQ", code).Html);
+		}
+
+		[Fact]
+		public void SeveritiesBelongToTheirObservation()
+		{
+			View type = NewType("PMS", TestDatabase.NewID("ANN")).Click("Observations").Click("Add", "EBObservationCode", "CRACK").Click("Add", "EBObservationCode", "LEAK").Click("Close");
+			type = type.Follow("Choose", "CRACK").Click("Severities").Click("Add", "EBSeverityCode", "MINOR").Click("Close");
+			View leak = type.Follow("Choose", "LEAK");
+			Assert.DoesNotContain("MINOR", leak.Html);
+			Assert.Contains("MINOR", leak.Follow("Choose", "CRACK").Html);
+			Assert.Equal(new[] { "Choose an observation first." }, NewType("PMS", TestDatabase.NewID("ANN")).Click("Severities").Messages);
+		}
+
+		[Fact]
+		public void ADetailPageIsCreatedAndFilledAndAnInspectionsDetailPageIsPicked()
+		{
+			View pages = NewType("FSU", TestDatabase.NewID("ANN")).Click("Detail pages");
+			View popup = pages.Click("New detail page").Click("Create", "EBPageName", "Roof survey");
+			Assert.Equal("Roof survey", popup.Value("EBPageName"));
+			Assert.Contains("<td>Roof survey</td>", popup.Click("Save", "description", "Roof in good order").Html);
+
+			Welririx.AssetManagement.Plant.FSUServiceInspectionDetail detail = new Welririx.AssetManagement.Plant.FSUServiceInspectionDetail { Description = "First page" };
+			detail.Inspection.Save();
+			detail.Save();
+			View first = new Browser(m_server).Get("/Default.aspx?launch=Welririx.AssetManagement.Plant.FSUServiceDetailPopApplet&arg=" + detail.DetailKey);
+			first = first.Click("Create a detail page").Click("Create", "EBPageName", "Pipe survey").Click("Save", "description", "Pipes rusted");
+			Assert.Equal("First page", first.Value("description"));
+			View picked = first.Click("Pick a detail page").Follow("Pick", "Pipe survey");
+			Assert.Contains("ServiceDetailPop.ascx", picked.Url);
+			Assert.Equal("Pipes rusted", picked.Value("description"));
+		}
+	}
+}
