@@ -243,13 +243,15 @@ namespace Welririx.UI.Web.Controls
 	}
 
 	/// <summary>
-	/// Ties the user-control containers of a view to the applet's components: a control bound to BindType
-	/// is bound to the CompList id OverrideBindType instead. It renders nothing.
+	/// Ties the user-control containers of a view to the applet's components: a control bound to one of the
+	/// BindType names (separated by spaces) is bound to the CompList id OverrideBindType instead, and one
+	/// without a BindType to DefaultBindType. It renders nothing.
 	/// </summary>
 	public class UCCBindOverride : WebControl
 	{
 		public string BindType { get; set; }
 		public string OverrideBindType { get; set; }
+		public string DefaultBindType { get; set; }
 
 		protected override void Render(HtmlTextWriter writer)
 		{
@@ -268,6 +270,15 @@ namespace Welririx.UI.Web.Controls
 	{
 		public string DataField { get; set; }
 		public string HeaderText { get; set; }
+		public bool ReadOnly { get; set; }
+		/// <summary>How a cell is edited; a column without it is not edited.</summary>
+		public string EditControlType { get; set; }
+
+		/// <summary>True when the cells of a bound grid are edited in the column.</summary>
+		public bool IsEdited
+		{
+			get { return !ReadOnly && !string.IsNullOrEmpty(EditControlType) && !string.IsNullOrEmpty(DataField); }
+		}
 
 		protected override void Render(HtmlTextWriter writer)
 		{
@@ -340,9 +351,11 @@ namespace Welririx.UI.Web.Controls
 	/// DeleteRule each row has a Delete button that runs it (the grid's value then lists the deleted key).
 	/// </summary>
 	[ParseChildren(false)]
-	public class Grid : WebControl, IValueControl, IPostBackEventHandler
+	public class Grid : WebControl, IValueControl, IPostBackEventHandler, IPostBackDataHandler
 	{
 		public string Caption { get; set; }
+		/// <summary>Class of the items of the bound collection the grid shows (with its subclasses); all when empty.</summary>
+		public string BaseComponent { get; set; }
 		public string EmptyText { get; set; }
 		/// <summary>Item property whose value keys a row; the item's key when empty.</summary>
 		public string KeyField { get; set; }
@@ -390,13 +403,35 @@ namespace Welririx.UI.Web.Controls
 			return State.SetCellData(rowKey, column, value);
 		}
 
-		/// <summary>Fills the rows from the bound collection.</summary>
-		private void LoadRows()
+		/// <summary>The items of the bound collection (its first segment a view's BindType).</summary>
+		private IEnumerable<Component> BoundItems()
 		{
 			Page page = Page as Page;
-			ComponentCollection items = page == null || page.Applet == null ? null : page.Applet.GetComponentProperty(Bind) as ComponentCollection;
-			if (items != null)
-				ShowItems(items);
+			if (page == null || page.Applet == null || string.IsNullOrEmpty(Bind))
+				return null;
+			string[] path = Bind.Split(new[] { '.' }, 2);
+			ComponentCollection items = page.Applet.GetComponentProperty(page.BindTypeOf(path[0]) + (path.Length > 1 ? "." + path[1] : "")) as ComponentCollection;
+			Type shown = ServerApplication.FindType(BaseComponent);
+			return items == null ? null : items.Cast<Component>().Where(i => shown == null || shown.IsInstanceOfType(i));
+		}
+
+		/// <summary>Writes the edited cells of the rows into the bound items.</summary>
+		public bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
+		{
+			foreach (Component item in BoundItems() ?? new Component[0])
+			{
+				foreach (GridColumn column in Columns.Where(c => c.IsEdited))
+				{
+					string value = postCollection[UniqueID + "$" + Html.Text(item.KeyValue, null) + "$" + column.ID];
+					if (value != null)
+						item.SetPathValue(column.DataField, value);
+				}
+			}
+			return false;
+		}
+
+		public void RaisePostDataChangedEvent()
+		{
 		}
 
 		/// <summary>Shows components as the rows, one cell for each column's DataField.</summary>
@@ -426,13 +461,16 @@ namespace Welririx.UI.Web.Controls
 		{
 			base.OnPreRender(e);
 			ViewState.SetItemDirty("State", true);
+			if (Columns.Any(c => c.IsEdited))
+				Page.RegisterRequiresPostBack(this);
 		}
 
 
 		protected override void Render(HtmlTextWriter writer)
 		{
-			if (!string.IsNullOrEmpty(Bind))
-				LoadRows();
+			IEnumerable<Component> bound = BoundItems();
+			if (bound != null)
+				ShowItems(bound);
 			List<GridColumn> columns = Columns.Where(c => c.Visible).ToList();
 			writer.Write("<table class=\"grid\" id=\"" + ClientID + "\">");
 			if (!string.IsNullOrEmpty(Caption))
@@ -445,7 +483,8 @@ namespace Welririx.UI.Web.Controls
 				{
 					string text;
 					row.Cells.TryGetValue(column.ID, out text);
-					writer.Write("<td>" + HttpUtility.HtmlEncode(text ?? "") + "</td>");
+					writer.Write("<td>" + (column.IsEdited && !string.IsNullOrEmpty(Bind) ? "<input type=\"text\" name=\"" + UniqueID + "$" + row.Key + "$" + column.ID
+						+ "\" value=\"" + HttpUtility.HtmlAttributeEncode(text ?? "") + "\" />" : HttpUtility.HtmlEncode(text ?? "")) + "</td>");
 				}
 				if (!string.IsNullOrEmpty(SelectRule))
 					writer.Write("<td>" + Html.PostBackLink(this, "select:" + row.Key, SelectText ?? "Open") + "</td>");
@@ -576,9 +615,56 @@ namespace Welririx.UI.Web.Controls
 		}
 	}
 
-	/// <summary>A from-to range of a search.</summary>
-	public class SearchRange : WebControl
+	/// <summary>A from-to range of a search on the value at DataField.</summary>
+	public class SearchRange : WebControl, IPostBackDataHandler
 	{
+		public string Caption { get; set; }
+		public string DataField { get; set; }
+
+		public string From
+		{
+			get { return ViewState["From"] as string ?? ""; }
+			set { ViewState["From"] = value; }
+		}
+
+		public string To
+		{
+			get { return ViewState["To"] as string ?? ""; }
+			set { ViewState["To"] = value; }
+		}
+
+		/// <summary>Adds the conditions of the range, as dates, on the path ("Class.Property").</summary>
+		public void AddCriteria(DBOperativeCollection criteria, string path)
+		{
+			DateTime date;
+			if (DateTime.TryParse(From, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+				criteria.Add(new IDOperativeByCommonID("", path, ComparisonOperator.GreaterThanOrEqual, date));
+			if (DateTime.TryParse(To, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+				criteria.Add(new IDOperativeByCommonID("", path, ComparisonOperator.LessThanOrEqual, date));
+		}
+
+		public bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
+		{
+			From = postCollection[UniqueID + "$from"] ?? "";
+			To = postCollection[UniqueID + "$to"] ?? "";
+			return false;
+		}
+
+		public void RaisePostDataChangedEvent()
+		{
+		}
+
+		protected override void OnPreRender(EventArgs e)
+		{
+			base.OnPreRender(e);
+			Page.RegisterRequiresPostBack(this);
+		}
+
+		protected override void Render(HtmlTextWriter writer)
+		{
+			Html.Field(writer, this, Caption, false, null, () => writer.Write("<input type=\"text\" name=\"" + UniqueID + "$from\" id=\"" + ClientID + "_from\" value=\""
+				+ HttpUtility.HtmlAttributeEncode(From) + "\" /> to <input type=\"text\" name=\"" + UniqueID + "$to\" id=\"" + ClientID + "_to\" value=\"" + HttpUtility.HtmlAttributeEncode(To) + "\" />"));
+		}
 	}
 
 	/// <summary>The layout of a search view: criteria and result list.</summary>

@@ -200,11 +200,21 @@ namespace Welririx.UI.Web.Controls
 			return All<Control>(this).FirstOrDefault(c => c.ID == id) ?? All<Control>(this).FirstOrDefault(c => c.UniqueID == id || c.ClientID == id);
 		}
 
-		/// <summary>The CompList id a view's BindType stands for: itself, or the one a UCCBindOverride maps it to.</summary>
+		/// <summary>
+		/// The CompList id a view's BindType stands for: itself, or the one a UCCBindOverride maps it to (a
+		/// control without a BindType, its DefaultBindType).
+		/// </summary>
 		public string BindTypeOf(string bindType)
 		{
-			UCCBindOverride map = All<UCCBindOverride>(this).FirstOrDefault(o => o.BindType == bindType);
-			return map != null && Applet.CompList.GetByID(bindType) == null ? map.OverrideBindType : bindType;
+			if (bindType != null && Applet.CompList.GetByID(bindType) != null)
+				return bindType;
+			foreach (UCCBindOverride map in All<UCCBindOverride>(this))
+			{
+				if (string.IsNullOrEmpty(bindType) ? map.DefaultBindType != null
+					: (map.BindType ?? "").Split(' ').Contains(bindType, StringComparer.OrdinalIgnoreCase))
+					return string.IsNullOrEmpty(bindType) ? map.DefaultBindType : map.OverrideBindType;
+			}
+			return bindType;
 		}
 
 		/// <summary>Shows the bound component property in the control (an asset control is given the asset).</summary>

@@ -130,6 +130,14 @@ namespace Welririx.AssetManagement
 		}
 
 		/// <summary>
+		/// Opens the create applet of a service inspection of the asset.
+		/// </summary>
+		public Result CreateServiceInspectionRule()
+		{
+			return CallChildApplet(m_APP_CREATESERVINSP, this, false, m_AssetKey);
+		}
+
+		/// <summary>
 		/// Loads the safety messages of the asset for the Associated tab.
 		/// </summary>
 		protected Result LoadSafetyMessageCollection()

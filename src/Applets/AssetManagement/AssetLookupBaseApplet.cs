@@ -47,7 +47,7 @@ namespace Welririx.AssetManagement
 
 		/// <summary>
 		/// Lists the assets whose values match every filled field of the lookup bound to the asset: text
-		/// fields by what they contain, the others by equal value.
+		/// fields by what they contain, the others by equal value, ranges by their limits.
 		/// </summary>
 		public virtual Result PerformSearch()
 		{
@@ -61,6 +61,8 @@ namespace Welririx.AssetManagement
 				ComparisonOperator op = asset.GetPathValue(field.DataField) is string ? ComparisonOperator.Like : ComparisonOperator.Equal;
 				criteria.Add(new IDOperativeByCommonID("AssetManagement", "Asset." + field.DataField, op, value));
 			}
+			foreach (SearchRange range in Page.All<SearchRange>(Page).Where(r => !string.IsNullOrEmpty(r.DataField)))
+				range.AddCriteria(criteria, "Asset." + range.DataField);
 			List<Component> found = Component.Query(asset.GetType(), criteria);
 			m_SearchKeys.Clear();
 			m_SearchKeys.AddRange(found.Select(a => ((IAsset)a).AssetKey));

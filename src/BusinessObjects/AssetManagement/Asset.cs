@@ -104,6 +104,11 @@ namespace Welririx.AssetManagement
 			get { return this; }
 		}
 
+		#region Names the inspection views bind
+		public int Key { get { return AssetKey; } }
+		public string ShortDescription { get { return ID; } }
+		#endregion
+
 		/// <summary>
 		/// Stores a new asset and gives it its key.
 		/// </summary>

@@ -1,7 +1,9 @@
 using System;
 using System.ComponentModel.DataAnnotations;
+using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement
 {
@@ -38,6 +40,91 @@ namespace Welririx.AssetManagement
 		public string TemporaryField1 { get; set; }
 		/// <summary>Completed by.</summary>
 		public string FinalField3 { get; set; }
+		/// <summary>Days between the inspections, and whether they recur (from the inspection type).</summary>
+		public int CyclePeriod { get; set; }
+		public bool RecurringInd { get; set; }
+		public string Comments { get; set; }
+		public int PlanKey { get; set; }
+		public string ServiceRequest { get; set; }
+		public double UsageReading { get; set; }
+
+		#region Names the inspection views bind
+		public int InspKey { get { return InspectionNumber; } }
+		public ServiceInspectionType InspType { get { return InspectionType; } }
+		public int InspTypeKey { get { return InspectionType.InspectionType; } }
+		#endregion
+
+		/// <summary>
+		/// The inspections scheduled for the inspection's asset, each as the schedule class of the asset's type.
+		/// </summary>
+		public ComponentCollection AssetInspSchedCollection
+		{
+			get
+			{
+				ComponentCollection schedules = new ComponentCollection(typeof(AssetInspSchedule).FullName, null);
+				DBOperativeCollection criteria = new DBOperativeCollection();
+				criteria.Add(new IDOperativeByCommonID("AssetManagement", "ServiceInspection.Asset", Asset.AssetKey));
+				foreach (ServiceInspection inspection in Query(typeof(ServiceInspection), criteria))
+					schedules.Add(AssetInspSchedule.For(inspection));
+				return schedules;
+			}
+		}
+
+		public ComponentCollection FACScheduleCollection
+		{
+			get { return AssetInspSchedCollection; }
+		}
+	}
+
+	/// <summary>
+	/// An inspection as the Schedules tab lists it, of the schedule class of its asset's type (not stored).
+	/// </summary>
+	public abstract class AssetInspSchedule : Component
+	{
+		/// <summary>The asset type whose inspections the class lists.</summary>
+		protected abstract int ScheduledAssetType { get; }
+
+		[Key]
+		public int InspKey { get; set; }
+		public IAsset Asset { get; set; }
+		public ServiceInspectionType InspType { get; set; }
+		public DateTime ScheduledDate { get; set; }
+		public bool RecurringInd { get; set; }
+		public ServiceInspection Inspection { get; set; }
+
+		public static AssetInspSchedule For(ServiceInspection inspection)
+		{
+			AssetInspSchedule schedule = Family(typeof(AssetInspSchedule)).Select(m => (AssetInspSchedule)Activator.CreateInstance(ServerApplication.FindType(m)))
+				.FirstOrDefault(s => s.ScheduledAssetType == inspection.Asset.AssetType.AssetType) ?? new GeneralSchedule();
+			schedule.InspKey = inspection.InspectionNumber;
+			schedule.Asset = inspection.Asset;
+			schedule.InspType = inspection.InspectionType;
+			schedule.ScheduledDate = inspection.ScheduledDate;
+			schedule.RecurringInd = inspection.RecurringInd;
+			schedule.Inspection = inspection;
+			return schedule;
+		}
+
+		private class GeneralSchedule : AssetInspSchedule
+		{
+			protected override int ScheduledAssetType { get { return 0; } }
+		}
+	}
+
+	/// <summary>The resources an inspection used.</summary>
+	public class ResourceUsage : Component
+	{
+		public ResourceUsage()
+		{
+			Inspection = new ServiceInspection();
+		}
+
+		[Key]
+		public int ResourceUsageKey { get; set; }
+		public ServiceInspection Inspection { get; set; }
+		public string Resource { get; set; }
+		public double Quantity { get; set; }
+		public string Unit { get; set; }
 	}
 
 	/// <summary>

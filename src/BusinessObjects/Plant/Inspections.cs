@@ -18,7 +18,7 @@ namespace Welririx.AssetManagement.Plant
 	public class PEQServiceInspectionDetail : ServiceInspectionDetail { }
 	public class PEQServiceInspectionTypeIndex : ServiceInspectionTypeIndex { }
 	public class PEQServiceInspectionTypeIndexCollection : ServiceInspectionTypeIndexCollection { }
-	public class PEQIndexHistory : IndexHistory { }
+	public class PEQIndexHistory : AssetMiscellaneousIndex { }
 	public class PEQIndexHistoryCollection : IndexHistoryCollection { }
 	public class PEQServiceInspectionTypeObservation : ServiceInspectionTypeObservation { }
 	public class PEQServiceInspectionTypeObservationCollection : ServiceInspectionTypeObservationCollection { }
@@ -41,7 +41,7 @@ namespace Welririx.AssetManagement.Plant
 	public class PMSServiceInspectionDetail : ServiceInspectionDetail { }
 	public class PMSServiceInspectionTypeIndex : ServiceInspectionTypeIndex { }
 	public class PMSServiceInspectionTypeIndexCollection : ServiceInspectionTypeIndexCollection { }
-	public class PMSIndexHistory : IndexHistory { }
+	public class PMSIndexHistory : AssetMiscellaneousIndex { }
 	public class PMSIndexHistoryCollection : IndexHistoryCollection { }
 	public class PMSServiceInspectionTypeObservation : ServiceInspectionTypeObservation { }
 	public class PMSServiceInspectionTypeObservationCollection : ServiceInspectionTypeObservationCollection { }
@@ -64,7 +64,7 @@ namespace Welririx.AssetManagement.Plant
 	public class FACServiceInspectionDetail : ServiceInspectionDetail { }
 	public class FACServiceInspectionTypeIndex : ServiceInspectionTypeIndex { }
 	public class FACServiceInspectionTypeIndexCollection : ServiceInspectionTypeIndexCollection { }
-	public class FACIndexHistory : IndexHistory { }
+	public class FACIndexHistory : AssetMiscellaneousIndex { }
 	public class FACIndexHistoryCollection : IndexHistoryCollection { }
 	public class FACServiceInspectionTypeObservation : ServiceInspectionTypeObservation { }
 	public class FACServiceInspectionTypeObservationCollection : ServiceInspectionTypeObservationCollection { }
@@ -86,7 +86,7 @@ namespace Welririx.AssetManagement.Plant
 	public class FSUServiceInspectionDetail : ServiceInspectionDetail { }
 	public class FSUServiceInspectionTypeIndex : ServiceInspectionTypeIndex { }
 	public class FSUServiceInspectionTypeIndexCollection : ServiceInspectionTypeIndexCollection { }
-	public class FSUIndexHistory : IndexHistory { }
+	public class FSUIndexHistory : AssetMiscellaneousIndex { }
 	public class FSUIndexHistoryCollection : IndexHistoryCollection { }
 	public class FSUServiceInspectionTypeObservation : ServiceInspectionTypeObservation { }
 	public class FSUServiceInspectionTypeObservationCollection : ServiceInspectionTypeObservationCollection { }
@@ -98,5 +98,23 @@ namespace Welririx.AssetManagement.Plant
 	public class FSUInspectionSampleUnit : InspectionSampleUnit { }
 	public class FSUComponentType : ComponentType { }
 	public class FSULinkComponent : LinkComponent { }
+	#endregion
+
+	/// <summary>The rating of an index of a Plant inspection, as the condition and rating grids show it.</summary>
+	public class AssetMiscellaneousIndex : IndexHistory
+	{
+		public string MiscellaneousIndexType { get { return Index.IndexType; } }
+	}
+
+	#region Schedules of the asset types, as the Schedules tabs list them
+	public class PEQSchedule : AssetInspSchedule { protected override int ScheduledAssetType { get { return (int)AssetTypes.PEQ; } } }
+	public class PMSSchedule : AssetInspSchedule { protected override int ScheduledAssetType { get { return (int)AssetTypes.PMS; } } }
+	public class PlantFacilitySchedule : AssetInspSchedule { protected override int ScheduledAssetType { get { return (int)AssetTypes.PFAC; } } }
+	public class FSUSchedule : AssetInspSchedule { protected override int ScheduledAssetType { get { return (int)EnumAssetType.FluidStorageUnit; } } }
+	/// <summary>Schedules of the asset types of other modules (facility equipment, non-fixed equipment, vehicles, employees).</summary>
+	public class FEQSchedule : AssetInspSchedule { protected override int ScheduledAssetType { get { return -1; } } }
+	public class EQSchedule : AssetInspSchedule { protected override int ScheduledAssetType { get { return -2; } } }
+	public class VehicleSchedule : AssetInspSchedule { protected override int ScheduledAssetType { get { return -3; } } }
+	public class EmployeeSchedule : AssetInspSchedule { protected override int ScheduledAssetType { get { return -4; } } }
 	#endregion
 }

@@ -1,11 +1,18 @@
-using Welririx.UI.Web;
+using System;
+using System.Linq;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.UI.Web.Controls;
 
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of an applet that creates a service inspection of an asset from its InfoViewer (job 6).
+	/// Base of an applet that creates a service inspection of an asset from its InfoViewer (job 6): the inspection
+	/// types the user's access groups open, the schedule, sample units and comments; saved with the type's
+	/// indexes to rate, the inspection opens in its update applet.
 	/// </summary>
-	public abstract class AssetCreateServiceInspApplet : VisualApplet
+	public abstract class AssetCreateServiceInspApplet : ServiceInspectionBaseApplet
 	{
 		#region Abstract Properties
 		protected abstract string m_PAGE_CREATESERVINSP { get; }
@@ -28,5 +35,111 @@ namespace Welririx.AssetManagement
 		protected abstract string m_APP_OBSSEARCH { get; }
 		protected abstract string m_APP_COMPTYPESEARCH { get; }
 		#endregion
+
+		private ServiceInspection Inspection
+		{
+			get { return (ServiceInspection)CompList.GetByID("ServiceInsp"); }
+		}
+
+		/// <summary>Shows the create page for the asset with the key.</summary>
+		public override Result InitView(object assetKey)
+		{
+			Inspection.Asset.AssetKey = Converter.CastToInt(assetKey);
+			if (Inspection.Asset.LoadByKey().IsNoDataFound)
+				return new Result(4610030, ResultSeverity.Error, "There is no " + m_ASSETNAME + " " + assetKey + ".");
+			Result result = CompList.Add(new ComponentCollection(m_MON_SAMPLEUNIT, "Inspection"), "SampleUnits");
+			return result + CompList.Add(m_MON_SAMPLEUNIT, "SampleUnit") + OpenWindow(m_PAGE_CREATESERVINSP, Width, Height);
+		}
+
+		/// <summary>
+		/// The inspection types of the asset's type that an access group of the user below the module's opens.
+		/// </summary>
+		private ServiceInspectionType[] OfferedTypes()
+		{
+			DBOperativeCollection criteria = new DBOperativeCollection();
+			criteria.Add(new IDOperativeByCommonID("AssetManagement", "ServiceInspectionType.AssetType", Inspection.Asset.AssetType.AssetType));
+			string[] groups = CurrentUser.AccessGroups.Where(g => g.StartsWith(m_InspTypeAccessGroupPath, StringComparison.OrdinalIgnoreCase)).ToArray();
+			return Component.Query(ServerApplication.FindType(m_MON_SERVINSPTYPE), criteria).Cast<ServiceInspectionType>()
+				.Where(t => groups.Contains(t.AccessGroup, StringComparer.OrdinalIgnoreCase)).ToArray();
+		}
+
+		/// <summary>Lists the inspection types offered on the create page.</summary>
+		protected override Result InitialLoad()
+		{
+			Grid types = FindControl("gdInspTypes") as Grid;
+			if (types == null || Page.ViewPage != m_PAGE_CREATESERVINSPNAME)
+				return Result.Success;
+			ServiceInspectionType[] offered = OfferedTypes();
+			types.ShowItems(offered);
+			if (offered.Length == 0)
+				OpenMessageBox("No inspection type of this " + m_ASSETTYPE + " is open to you.");
+			return Result.Success;
+		}
+
+		/// <summary>Takes the offered inspection type of a row, with its cycle.</summary>
+		public Result ChooseInspType(params object[] keys)
+		{
+			ServiceInspectionType type = OfferedTypes().FirstOrDefault(t => t.InspectionType == Converter.CastToInt(keys[0]));
+			if (type == null)
+				return new Result(4610031, ResultSeverity.Error, "The inspection type is not open to you.");
+			CompList.GetByID("ServiceInspType").CopyFrom(type, true);
+			Inspection.InspectionType.CopyFrom(type, true);
+			Inspection.CyclePeriod = type.CyclePeriod;
+			Inspection.RecurringInd = type.RecurringInd;
+			SetControlValue("inspType", type.Code);
+			SetControlValue("inspTypeEditBox", type.Description);
+			return Result.Success;
+		}
+
+		/// <summary>Adds the sample unit entered (its area from its length and width when not given).</summary>
+		public Result AddSampleUnitRule()
+		{
+			InspectionSampleUnit unit = (InspectionSampleUnit)CompList.GetByID("SampleUnit");
+			if (unit.Area == 0)
+				unit.Area = unit.Length * unit.Width;
+			return ((ComponentCollection)CompList.GetByID("SampleUnits")).Add(unit) + CompList.Add(m_MON_SAMPLEUNIT, "SampleUnit");
+		}
+
+		/// <summary>
+		/// Stores the inspection with its sample units and an index history for each index of its type, then
+		/// opens it in its update applet.
+		/// </summary>
+		public Result SaveRule()
+		{
+			if (!ValidatePageControls())
+				return Result.Success;
+			ServiceInspection inspection = Inspection;
+			if (inspection.InspectionType.InspectionType == 0)
+			{
+				SetValidationMessage("inspType", "Choose an inspection type.");
+				return Result.Success;
+			}
+			Result result = inspection.Save();
+			DBOperativeCollection criteria = new DBOperativeCollection();
+			criteria.Add(new IDOperativeByCommonID("AssetManagement", "ServiceInspectionTypeIndex.InspectionType", inspection.InspectionType.InspectionType));
+			foreach (ServiceInspectionTypeIndex index in Component.Query(ServerApplication.FindType(m_MON_SERVINSPTYPEINDX), criteria))
+			{
+				IndexHistory history = (IndexHistory)NewComponent(m_MON_INDXHIST);
+				history.Inspection.InspectionNumber = inspection.InspectionNumber;
+				history.Index.IndexKey = index.IndexKey;
+				result += history.Save();
+			}
+			ComponentCollection units = (ComponentCollection)CompList.GetByID("SampleUnits");
+			units.ParentKey = inspection.InspectionNumber;
+			result += units.Save();
+			return result.HasFailed ? result : CallChildApplet(m_APP_INFOVIEWER, ParentApplet, false, inspection.InspectionNumber);
+		}
+
+		/// <summary>Shows the instructions of the inspection type chosen.</summary>
+		public Result InfoRule()
+		{
+			int type = Inspection.InspectionType.InspectionType;
+			if (type == 0)
+			{
+				SetValidationMessage("inspType", "Choose an inspection type.");
+				return Result.Success;
+			}
+			return CallChildApplet(m_APP_INFOBUTTON, this, false, type);
+		}
 	}
 }

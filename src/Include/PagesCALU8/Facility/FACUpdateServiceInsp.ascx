@@ -2,7 +2,8 @@
 <%@ Register tagprefix="ucs" Namespace="Welririx.Property" Assembly="Welririx_Controls8" %>
 <%@ Register tagprefix="ucs" Namespace="Welririx.Security" Assembly="Welririx_Controls8" %>
 <%@ Register tagprefix="ucs" Namespace="Welririx.UI.Web.Controls" Assembly="ServerControls" %>
-
+<ucs:UCCBindOverride id="uccBindOverride1" runat="server" BindType="inspection inspectionSchedule InspectionType" OverrideBindType="ServiceInsp" DefaultBindType="ServiceInsp" />
+<ucs:TabPane id="tpInspViewer" runat="server">
 <ucs:Grid id="GridSafetyMessage" runat="server" 
     EmptyText="Add Plant Facility Safety Message." 
     Database="CCSTAGING" Bind="Asset.SafetyMessageCollection" 
@@ -22,7 +23,7 @@
 </ucs:Grid>
 
 <ucs:TabPage ID="tpInfo" runat="server" Caption="Info" Database="CCSTAGING" 
-    Language="C#" Method="Rule_tpInfo" Width="596px">
+    Language="C#" Method="SwapRule_Information" Width="596px">
     <Layout>
         <ucs:ContentLayout kind="Block">
             <div class="padticon">
@@ -33,7 +34,7 @@
                 <ucs:EditBox ID="inspTypeEditBox" runat="server" 
                     BindType="InspectionType" Caption="Inspection Type" 
                     DataField="InspType.Description" Span="50" />
-                <ucs:AssetControl ID="ACAsset" runat="server" MarkAsDirty="False" 
+                <ucs:AssetControl ID="ACAsset" runat="server" MarkAsDirty="False" DataField="Asset" Enabled="False" 
                     StoreLink="False" />
                 <ucs:EditBox ID="assetLengthEditBox" runat="server" Caption="Length" 
                     DataField="Asset.Length" EditType="Number" MaxLength="10" Span="24" />
@@ -82,7 +83,7 @@
                 <ucs:GroupBox ID="GroupBox2" runat="server" Caption="Condition and Rating" 
                     ForcePopulateCollapse="True" Width="100px">
                     <ucs:Grid ID="GridIndexes" runat="server" 
-                    BaseCollection="Asset.AssetMiscellaneousIndexCollection" Bind="Inspection.AssetMiscellaneousIndexCollection" 
+                    BaseCollection="Asset.AssetMiscellaneousIndexCollection" Bind="IndexHistories" 
                     BaseComponent="Welririx.AssetManagement.Plant.AssetMiscellaneousIndex" 
                     LinkFields="Asset.Key=inspection.asset" 
                     LinkProperties="Asset.Key=asset.key" Height="200" Width="400" >
@@ -120,7 +121,7 @@
                         "Welririx.AssetManagement.Plant.PlantFacilitySafetyMessage" CellPadding="8" 
                         Width="100%" Caption="Safety Message Details" 
                         ToolbarStyle="DropDownMenu">
-                        <ucs:GridColumn ID="gcSafetyMessageKey" runat="server" AllowResize="False" 
+                        <ucs:GridColumn ID="gcdSafetyMessageKey" runat="server" AllowResize="False" 
                             AllowSort="False" Visible="False" />
                         <ucs:GridColumn ID="gcdSortOrder" runat="server" ColWidth="60" 
                             HeaderText="Safety Message" AllowResize="True" AllowSort="True" 
@@ -132,7 +133,7 @@
                             AllowSort="True" DataField="SafetyMessage.ShortDescription" 
                             HeaderText="Description" ReadOnly="True" />
                     </ucs:Grid>
-                    <ucs:HTMLComments ID="HTMLComments1" runat="server" Height="275" 
+                    <ucs:HTMLComments ID="HTMLComments1" runat="server" Height="275" DataField="Comments" 
                         NotesRTF="NotesRTF" NotesTable="INSPECTION" />
                 </ucs:GroupBox>
             </div>
@@ -140,3 +141,15 @@
         </ucs:ContentLayout>
     </Layout>
 </ucs:TabPage>
+<ucs:TabPage ID="tpSchedules" runat="server" Caption="Schedules" Method="SwapRule_Schedules" />
+<ucs:TabPage ID="tpSafety" runat="server" Caption="Safety" Method="SwapRule_Safety" />
+<ucs:TabPage ID="tpAttachments" runat="server" Caption="Attachments" Method="SwapRule_Attachments" />
+<ucs:TabPage ID="tpComments" runat="server" Caption="Comments" Method="SwapRule_Comments" />
+<ucs:TabPage ID="tpUsage" runat="server" Caption="Usage" Method="SwapRule_Usage" />
+</ucs:TabPane>
+<ucs:NavigationBar id="NavigationBar1" runat="server">
+	<ucs:Button id="btnSave" runat="server" Text="Save" Rule="SaveInspectionRule" />
+	<ucs:Button id="btnInstructions" runat="server" Text="Instructions" Rule="Rule_accessInfoTab" />
+	<ucs:Button id="btnAddObservation" runat="server" Text="Add observation" Rule="AddObservationRule" />
+	<ucs:Button id="btnClose" runat="server" Text="Close" Rule="DefaultCancelRule" />
+</ucs:NavigationBar>

@@ -2,7 +2,7 @@
 <%@ Register tagprefix="ucs" Namespace="Welririx.Property" Assembly="Welririx_Controls8" %>
 <%@ Register tagprefix="ucs" Namespace="Welririx.Security" Assembly="Welririx_Controls8" %>
 <%@ Register tagprefix="ucs" Namespace="Welririx.UI.Web.Controls" Assembly="ServerControls" %>
-<ucs:TabPage id="tpInfo" runat="server" Database="CCSTAGING" Language="C#" Method="Rule_tpInfo" Width="100%" Caption="Info">
+<ucs:TabPage id="tpInfo" runat="server" Database="CCSTAGING" Language="C#" Method="SwapRule_Information" Width="100%" Caption="Info">
 	<Layout>
 		<ucs:GridLayout Kind="Grid"/>
 	</Layout>
@@ -17,7 +17,7 @@
 	<Layout>
 	<ucs:GridLayout Kind="Grid"/>
 	</Layout>
-	<ucs:Grid id="GridIndexes" runat="server" Width="100%" Height="200px" BaseComponent="Welririx.AssetManagement.Plant.AssetMiscellaneousIndex" Bind="Inspection.AssetMiscellaneousIndexCollection" BaseCollection="Asset.AssetMiscellaneousIndexCollection" LinkFields="Asset.Key=inspection.asset" LinkProperties="Asset.Key=asset.key">
+	<ucs:Grid id="GridIndexes" runat="server" Width="100%" Height="200px" BaseComponent="Welririx.AssetManagement.Plant.AssetMiscellaneousIndex" Bind="IndexHistories" BaseCollection="Asset.AssetMiscellaneousIndexCollection" LinkFields="Asset.Key=inspection.asset" LinkProperties="Asset.Key=asset.key">
 		<ucs:GridColumn id="gcIndexType" runat="server" ReadOnly="True" AllowResize="True" AllowSort="True" ColWidth="180" DataField="MiscellaneousIndexType" EditControlType="Auto" HeaderText="Index Type"></ucs:GridColumn>
 			<ucs:GridColumn id="gcnumericValue" runat="server" AllowResize="True" AllowSort="True" ColWidth="120" DataField="NumericValue" EditAllowFind="True" EditAllowNew="False" EditControlType="DropDownBox" EditKey="Number Value" EditLookupLink="Number Value" HeaderText="Rating" AllowSelect="True" AllowMove="True" UpperCase="False" Visible="True"></ucs:GridColumn>
 			<ucs:GridColumn id="gcComments" runat="server" AllowResize="True" AllowSort="True" ColWidth="120" DataField="Comments" HeaderText="Comments" />

@@ -2,7 +2,7 @@
 <%@ Register tagprefix="ucs" Namespace="Welririx.Property" Assembly="Welririx_Controls8" %>
 <%@ Register tagprefix="ucs" Namespace="Welririx.Security" Assembly="Welririx_Controls8" %>
 <%@ Register tagprefix="ucs" Namespace="Welririx.UI.Web.Controls" Assembly="ServerControls" %>
-<ucs:TabPage id="tpInfo" runat="server" Database="CCSTAGING" Language="C#" Method="Rule_tpSchedules" Caption="Schedules">
+<ucs:TabPage id="tpInfo" runat="server" Database="CCSTAGING" Language="C#" Method="SwapRule_Schedules" Caption="Schedules">
 	<ucs:Grid id="gFACSchedule" runat="server" Width="565px" Height="100%" BaseComponent="Welririx.AssetManagement.Plant.PlantFacilitySchedule" Bind="Inspection.FACScheduleCollection" BaseCollection="Asset.FACScheduleCollection" LinkFields="Asset.Key=asset.key" LinkProperties="Asset.Key=asset.key" CellPadding="2" ViewPath="Facility" ToolbarStyle="DropDownMenu" EmptyText="No Plant Facility Schedules." ExportFile="pltfsch.xml" ExportFiles="False" ExportHTMLStyle="Table" LinkKeys="Asset.Key,asset.key" Rows="5" ShowFirstPage="True" ShowLastPage="True" ShowPageCounter="True" ShowPageNumbers="True" ShowPageSize="True" ShowStatusBar="True" Caption="Plant Facility" PageSize="5">
 		<ucs:GridColumn id="gcAssetKey" runat="server" AllowMove="False" AllowResize="True" AllowSelect="True" AllowSort="True" DataField="Asset.Key" ReadOnly="True" Visible="False" />
 <ucs:GridColumn id="gcID" runat="server" AllowMove="False" AllowResize="True" AllowSelect="True" DataField="Asset.ShortDescription" ReadOnly="True" />

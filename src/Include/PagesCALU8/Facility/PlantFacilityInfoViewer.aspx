@@ -24,6 +24,7 @@
 		<ucs:Button id="btnPrevious" runat="server" Text="Previous" Rule="InfoPreviousButtonClicked" />
 		<ucs:Button id="btnNext" runat="server" Text="Next" Rule="InfoNextButtonClicked" />
 		<ucs:Button id="btnCopy" runat="server" Text="Copy" Rule="DuplicateAssetRule" />
+		<ucs:Button id="btnCreateInspection" runat="server" Text="Create service inspection" Rule="CreateServiceInspectionRule" />
 		<ucs:Button id="btnCancel" runat="server" Text="Close" Rule="DefaultCancelRule" />
 	</ucs:NavigationBar>
 </form>

@@ -7,7 +7,7 @@
 		<ucs:EditBox id="EBDescription" runat="server" BindType="FluidStorageUnit" DataField="UnitDesc" Caption="Description" />
 		<ucs:EditBox id="EBStorageType" runat="server" BindType="FluidStorageUnit" DataField="UnitType" Caption="Storage Type" />
 		<ucs:EditBox id="EBServiceStatus" runat="server" BindType="FluidStorageUnit" DataField="FinalField1" Caption="Service Status" />
-		<ucs:Label id="Label1" runat="server" Text="Installed" /><ucs:SearchRange id="SearchRange1" runat="server" />
+		<ucs:Label id="Label1" runat="server" Text="Installed" /><ucs:SearchRange id="SearchRange1" runat="server" DataField="InstalledDate" />
 		<ucs:EditBox id="EBArea" runat="server" BindType="FluidStorageUnit" DataField="Area" Caption="Area" />
 		<ucs:EditBox id="EBSubArea" runat="server" BindType="FluidStorageUnit" DataField="SubArea" Caption="Sub Area" />
 		<ucs:EditBox id="EBDistrict" runat="server" BindType="FluidStorageUnit" DataField="District" Caption="District" />

@@ -7,7 +7,7 @@
 		<ucs:EditBox id="EBDescription" runat="server" BindType="PlantMiscellaneous" DataField="UnitDesc" Caption="Description" />
 		<ucs:EditBox id="EBMiscType" runat="server" BindType="PlantMiscellaneous" DataField="UnitType" Caption="Miscellaneous Type" />
 		<ucs:EditBox id="EBOwnership" runat="server" BindType="PlantMiscellaneous" DataField="OwnerProtType" Caption="Ownership" />
-		<ucs:Label id="Label1" runat="server" Text="Installed" /><ucs:SearchRange id="SearchRange1" runat="server" />
+		<ucs:Label id="Label1" runat="server" Text="Installed" /><ucs:SearchRange id="SearchRange1" runat="server" DataField="InstalledDate" />
 		<ucs:EditBox id="EBArea" runat="server" BindType="PlantMiscellaneous" DataField="Area" Caption="Area" />
 		<ucs:EditBox id="EBSubArea" runat="server" BindType="PlantMiscellaneous" DataField="SubArea" Caption="Sub Area" />
 		<ucs:EditBox id="EBDistrict" runat="server" BindType="PlantMiscellaneous" DataField="District" Caption="District" />
