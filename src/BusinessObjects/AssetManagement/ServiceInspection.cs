@@ -249,6 +249,7 @@ namespace Welririx.AssetManagement
 			Severity = new ServiceInspectionTypeObSeverity();
 			ComponentType = new ComponentType();
 			Detail = new ServiceInspectionDetail();
+			SampleUnit = new InspectionSampleUnit();
 		}
 
 		[Key]
@@ -257,6 +258,7 @@ namespace Welririx.AssetManagement
 		public ServiceInspectionTypeObservation Observation { get; set; }
 		public ServiceInspectionTypeObSeverity Severity { get; set; }
 		public ComponentType ComponentType { get; set; }
+		public InspectionSampleUnit SampleUnit { get; set; }
 		public string Comments { get; set; }
 		/// <summary>The detail page of the inspection that describes the observation.</summary>
 		public ServiceInspectionDetail Detail { get; set; }

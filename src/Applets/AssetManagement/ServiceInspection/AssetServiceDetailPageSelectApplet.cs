@@ -1,5 +1,4 @@
 using Welririx.Core;
-using Welririx.UI.Web.Controls;
 
 namespace Welririx.AssetManagement
 {
@@ -21,10 +20,7 @@ namespace Welririx.AssetManagement
 
 		protected override Result InitialLoad()
 		{
-			Grid grid = FindControl("gdDetailPages") as Grid;
-			if (grid != null)
-				grid.Bind = m_BIND;
-			return Result.Success;
+			return ShowList("gdDetailPages", m_BIND);
 		}
 
 		/// <summary>Hands the detail page of a row back to the calling applet.</summary>

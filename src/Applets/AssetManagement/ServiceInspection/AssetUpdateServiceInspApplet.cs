@@ -44,6 +44,18 @@ namespace Welririx.AssetManagement
 			return result + OpenWindow(PageUrl, Width, Height);
 		}
 
+		/// <summary>Lists the observations recorded on the inspection.</summary>
+		protected override Result InitialLoad()
+		{
+			return ListItems("Observations", typeof(ServiceInspectionObservation).FullName, "Inspection", Inspection.InspectionNumber);
+		}
+
+		/// <summary>Opens the detail popup of the observation of a row.</summary>
+		public Result OpenObservationDetail(params object[] keys)
+		{
+			return CallChildApplet(GetType().FullName.Replace("UpdateServiceInspApplet", "ServiceObsDetailPopApplet"), this, false, Converter.CastToInt(keys[0]));
+		}
+
 		/// <summary>Stores the inspection and the ratings of its indexes.</summary>
 		public Result SaveInspectionRule()
 		{
@@ -85,11 +97,7 @@ namespace Welririx.AssetManagement
 		{
 			if (CompList.GetByID("ResourceUsage") == null)
 				CompList.Add(new ResourceUsage(), "ResourceUsage");
-			Result result = ListItems("ResourceUsages", typeof(ResourceUsage).FullName, "Inspection", Inspection.InspectionNumber);
-			Grid grid = FindControl("gdResourceUsage") as Grid;
-			if (grid != null)
-				grid.Bind = "ResourceUsages";
-			return result;
+			return ListItems("ResourceUsages", typeof(ResourceUsage).FullName, "Inspection", Inspection.InspectionNumber) + ShowList("gdResourceUsage", "ResourceUsages");
 		}
 	}
 }

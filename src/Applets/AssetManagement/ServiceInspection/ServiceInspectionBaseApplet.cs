@@ -1,6 +1,7 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.UI.Web;
+using Welririx.UI.Web.Controls;
 
 namespace Welririx.AssetManagement
 {
@@ -23,6 +24,15 @@ namespace Welririx.AssetManagement
 		{
 			ComponentCollection items = new ComponentCollection(moniker, parentProperty) { ParentKey = parentKey, User = CurrentUser };
 			return CompList.Add(items, id) + LoadList(items);
+		}
+
+		/// <summary>Shows the list under the CompList id in the view's grid, where the view has it.</summary>
+		protected Result ShowList(string gridId, string id)
+		{
+			Grid grid = FindControl(gridId) as Grid;
+			if (grid != null)
+				grid.Bind = id;
+			return Result.Success;
 		}
 
 		/// <summary>Loads a list; an empty one is no failure.</summary>

@@ -147,6 +147,12 @@
 <ucs:TabPage ID="tpComments" runat="server" Caption="Comments" Method="SwapRule_Comments" />
 <ucs:TabPage ID="tpUsage" runat="server" Caption="Usage" Method="SwapRule_Usage" />
 </ucs:TabPane>
+<ucs:Grid id="gdObservations" runat="server" Caption="Observations" Bind="Observations" SelectRule="OpenObservationDetail" SelectText="Detail" EmptyText="No observations.">
+	<ucs:GridColumn id="gcObservation" runat="server" DataField="Observation.ObservationCode" HeaderText="Observation" />
+	<ucs:GridColumn id="gcSeverity" runat="server" DataField="Severity.SeverityCode" HeaderText="Severity" />
+	<ucs:GridColumn id="gcComponentType" runat="server" DataField="ComponentType.Code" HeaderText="Component Type" />
+	<ucs:GridColumn id="gcObservationComments" runat="server" DataField="Comments" HeaderText="Comments" />
+</ucs:Grid>
 <ucs:NavigationBar id="NavigationBar1" runat="server">
 	<ucs:Button id="btnSave" runat="server" Text="Save" Rule="SaveInspectionRule" />
 	<ucs:Button id="btnInstructions" runat="server" Text="Instructions" Rule="Rule_accessInfoTab" />
