@@ -36,6 +36,17 @@ namespace Plant.Tests
 			return stored;
 		}
 
+		/// <summary>A plant equipment added at a position of a new address with so many positions; returns the address.</summary>
+		private static int AddedAtPosition(PlantEquipment equipment, int positions)
+		{
+			int address = CreateAssetTests.NewPositionedAddress(positions);
+			equipment.ID = TestDatabase.NewID("PEQ");
+			equipment.Position = 1;
+			equipment.Address.AddressKey = address;
+			Assert.True(equipment.AddAsset().IsSuccess);
+			return address;
+		}
+
 		private View Viewer(IAsset asset)
 		{
 			string applet = asset is FluidStorageUnit ? "PlantFluidStorage" : asset.GetType().Name;
@@ -114,10 +125,7 @@ namespace Plant.Tests
 		[Fact]
 		public void AnEquipmentMovedToAnAddressIsCheckedAtItsPositionAndTakesTheLocationChosen()
 		{
-			int address = CreateAssetTests.NewPositionedAddress(2);
-			PlantEquipment occupant = new PlantEquipment { ID = TestDatabase.NewID("PEQ"), Position = 1 };
-			occupant.Address.AddressKey = address;
-			occupant.AddAsset();
+			int address = AddedAtPosition(new PlantEquipment(), 2);
 			IAsset equipment = Added("Welririx.AssetManagement.Plant.PlantEquipment", "Moved");
 
 			View viewer = Viewer(equipment).Change("uccAddress", "uccAddress", address.ToString());
@@ -139,10 +147,8 @@ namespace Plant.Tests
 		[Fact]
 		public void AnEquipmentRemovedFromItsPositionRecordsItAndFreesThePosition()
 		{
-			int address = CreateAssetTests.NewPositionedAddress(1);
-			PlantEquipment equipment = new PlantEquipment { ID = TestDatabase.NewID("PEQ"), Position = 1 };
-			equipment.Address.AddressKey = address;
-			equipment.AddAsset();
+			PlantEquipment equipment = new PlantEquipment();
+			int address = AddedAtPosition(equipment, 1);
 
 			View remove = Viewer(equipment).Click("Remove from position");
 			Assert.Equal(equipment.ID, remove.Value("ebAssetID"));

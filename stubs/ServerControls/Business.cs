@@ -275,7 +275,8 @@ namespace Welririx.Core.Business
 		private IEnumerable<ComponentCollection> Children()
 		{
 			return GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
-				.Where(p => typeof(ComponentCollection).IsAssignableFrom(p.PropertyType) && p.GetIndexParameters().Length == 0)
+				.Where(p => typeof(ComponentCollection).IsAssignableFrom(p.PropertyType) && p.GetIndexParameters().Length == 0
+					&& !p.IsDefined(typeof(NotMappedAttribute), true))
 				.Select(p => (ComponentCollection)p.GetValue(this, null)).Where(c => c != null && c.ParentProperty != null);
 		}
 		#endregion

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -55,8 +56,10 @@ namespace Welririx.AssetManagement
 		#endregion
 
 		/// <summary>
-		/// The inspections scheduled for the inspection's asset, each as the schedule class of the asset's type.
+		/// The inspections scheduled for the inspection's asset, each as the schedule class of the asset's type
+		/// (worked out when asked, not stored nor loaded with the inspection).
 		/// </summary>
+		[NotMapped]
 		public ComponentCollection AssetInspSchedCollection
 		{
 			get
@@ -70,6 +73,7 @@ namespace Welririx.AssetManagement
 			}
 		}
 
+		[NotMapped]
 		public ComponentCollection FACScheduleCollection
 		{
 			get { return AssetInspSchedCollection; }
