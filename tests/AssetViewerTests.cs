@@ -1,7 +1,6 @@
 using System.Linq;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Plant;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Xunit;
@@ -19,21 +18,9 @@ namespace Plant.Tests
 			m_server = server;
 		}
 
-		private static IAsset Added(string moniker, string description)
-		{
-			IAsset asset = (IAsset)ServerApplication.NewComponent(moniker, null);
-			asset.ID = TestDatabase.NewID("UNIT");
-			asset.UnitDesc = description;
-			Assert.True(asset.AddAsset().IsSuccess);
-			return asset;
-		}
-
 		private static IAsset Stored(IAsset asset)
 		{
-			IAsset stored = (IAsset)ServerApplication.NewComponent(asset.GetType().FullName, null);
-			stored.AssetKey = asset.AssetKey;
-			stored.LoadByKey();
-			return stored;
+			return TestDatabase.Stored(asset.GetType().FullName, asset.ID);
 		}
 
 		/// <summary>A plant equipment added at a position of a new address with so many positions; returns the address.</summary>
@@ -61,8 +48,8 @@ namespace Plant.Tests
 		public void ALookupFindsAssetsByItsFieldsAndTheInfoViewerStepsThroughThem(string lookup, string moniker)
 		{
 			string word = TestDatabase.NewID("Pump");
-			IAsset first = Added(moniker, word + " one");
-			IAsset second = Added(moniker, word + " two");
+			IAsset first = TestDatabase.NewAsset(moniker, word + " one");
+			IAsset second = TestDatabase.NewAsset(moniker, word + " two");
 			View search = new Browser(m_server).Launch(lookup);
 			View byID = search.Click("Search", "EBUnitID", first.ID);
 			Assert.Contains(first.ID, byID.Html);
@@ -88,7 +75,7 @@ namespace Plant.Tests
 		{
 			UOM unit = new UOM { Code = TestDatabase.NewID("U"), UOMType = uomType };
 			unit.Save();
-			IAsset asset = Added(moniker, "Tabbed");
+			IAsset asset = TestDatabase.NewAsset(moniker, "Tabbed");
 			View viewer = Viewer(asset);
 			foreach (string tab in tabs.Split(' '))
 			{
@@ -108,14 +95,14 @@ namespace Plant.Tests
 		[InlineData("Welririx.AssetManagement.Plant.FluidStorageUnit")]
 		public void SaveStoresTheChangeRefusesAnotherAssetsIDAndCopyStartsACreate(string moniker)
 		{
-			IAsset asset = Added(moniker, "Before");
-			IAsset other = Added(moniker, "Other");
+			IAsset asset = TestDatabase.NewAsset(moniker, "Before");
+			IAsset other = TestDatabase.NewAsset(moniker, "Other");
 			View saved = Viewer(asset).Click("Save", "EBAssetDescription", "After");
 			Assert.Equal("After", Stored(asset).UnitDesc);
 
 			View refused = saved.Click("Save", "EBUnitID", other.ID);
 			Assert.Equal("This ID is already in use.", refused.ValidationAt("EBUnitID"));
-			Assert.Equal(asset.ID, Stored(asset).ID);
+			Assert.Equal("After", Stored(asset).UnitDesc);
 			View copy = refused.Click("Copy");
 			Assert.Contains("CreatePlant", copy.Url);
 			Assert.Equal("After", copy.Value("EBAssetDescription"));
@@ -126,7 +113,7 @@ namespace Plant.Tests
 		public void AnEquipmentMovedToAnAddressIsCheckedAtItsPositionAndTakesTheLocationChosen()
 		{
 			int address = AddedAtPosition(new PlantEquipment(), 2);
-			IAsset equipment = Added("Welririx.AssetManagement.Plant.PlantEquipment", "Moved");
+			IAsset equipment = TestDatabase.NewAsset("Welririx.AssetManagement.Plant.PlantEquipment", "Moved");
 
 			View viewer = Viewer(equipment).Change("uccAddress", "uccAddress", address.ToString());
 			Assert.Contains("Position *", viewer.Html);
@@ -171,9 +158,9 @@ namespace Plant.Tests
 		}
 
 		[Fact]
-		public void TheTabsListTheSubunitsAndTheLinkComponentsWhichTheLicenceKeepsFromBeingDeleted()
+		public void TheTabsListTheSubunitsAndTheLinkComponentsWhichDeleteRemoves()
 		{
-			IAsset parent = Added("Welririx.AssetManagement.Plant.PlantEquipment", "Parent");
+			IAsset parent = TestDatabase.NewAsset("Welririx.AssetManagement.Plant.PlantEquipment", "Parent");
 			PlantEquipment subunit = new PlantEquipment { ID = TestDatabase.NewID("SUB"), UnitDesc = "Impeller" };
 			subunit.SubunitOf.AssetKey = parent.AssetKey;
 			subunit.AddAsset();
@@ -187,7 +174,8 @@ namespace Plant.Tests
 			facility.AddAsset();
 			View components = Viewer(facility).Tab("tpComponents");
 			Assert.Contains("<td>ROOF</td>", components.Html);
-			Assert.DoesNotContain(">Delete<", components.Html);
+			Assert.DoesNotContain("<td>ROOF</td>", components.Follow("Delete", "ROOF").Html);
+			Assert.Equal(0, Stored(facility).FACLinkComponents.Count);
 		}
 	}
 }

@@ -1,6 +1,5 @@
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Plant;
-using Welririx.Core;
 using Welririx.Property;
 using Xunit;
 
@@ -15,13 +14,6 @@ namespace Plant.Tests
 		public CreateAssetTests(WebServer server)
 		{
 			m_server = server;
-		}
-
-		private static IAsset Stored(string moniker, string id)
-		{
-			IAsset asset = (IAsset)ServerApplication.NewComponent(moniker, null);
-			asset.ID = id;
-			return asset.LoadByID().IsNoDataFound ? null : asset;
 		}
 
 		/// <summary>A new address with an asset location of so many positions for plant equipment.</summary>
@@ -52,7 +44,7 @@ namespace Plant.Tests
 			Assert.Contains("The asset was added.", status.Html);
 			Assert.Contains(id, status.Html);
 			Assert.Contains("Open in its InfoViewer", status.Html);
-			IAsset stored = Stored(moniker, id);
+			IAsset stored = TestDatabase.Stored(moniker, id);
 			Assert.Equal("Made by a test", stored.UnitDesc);
 			Assert.Equal("NORTH", stored.Area.Code);
 
@@ -93,6 +85,42 @@ namespace Plant.Tests
 			Assert.Equal("The position is above the highest position of the address.", unpositioned.ValidationAt("EBPosition"));
 		}
 
+		[Fact]
+		public void APositionTheAssetLocationDoesNotAllowIsRefusedWithItsCode()
+		{
+			int twoPositions = NewPositionedAddress(2);
+			Address noLocation = new Address { FullAddress = TestDatabase.NewID("Yard") };
+			noLocation.Save();
+
+			long AddAt(int address, int position)
+			{
+				PlantEquipment equipment = new PlantEquipment { ID = TestDatabase.NewID("PEQ"), Position = position };
+				equipment.Address.AddressKey = address;
+				return equipment.AddAsset().Code;
+			}
+
+			Assert.Equal(0, AddAt(twoPositions, 1));
+			Assert.Equal(-PlantEquipment.PositionIsOccupied, AddAt(twoPositions, 1));
+			Assert.Equal(-PlantEquipment.PositionExceedsMax, AddAt(twoPositions, 3));
+			Assert.Equal(-PlantEquipment.PositionNotValid, AddAt(twoPositions, 0));
+			Assert.Equal(-PlantEquipment.NoPositionFound, AddAt(noLocation.AddressKey, 1));
+			Assert.Equal(0, AddAt(noLocation.AddressKey, 0));
+
+			PlantEquipment moved = new PlantEquipment { ID = TestDatabase.NewID("PEQ"), Position = 2 };
+			moved.Address.AddressKey = twoPositions;
+			Assert.True(moved.AddAsset().IsSuccess);
+			Assert.True(moved.UpdateAsset().IsSuccess);
+			moved.Position = 1;
+			Assert.Equal(PlantEquipment.PositionIsOccupied, moved.UpdateAsset().Code);
+
+			bool required;
+			Assert.True(moved.IsPositionRequired(moved.Address, out required).IsSuccess);
+			Assert.True(required);
+			moved.Address.AddressKey = noLocation.AddressKey;
+			moved.IsPositionRequired(moved.Address, out required);
+			Assert.False(required);
+		}
+
 		[Theory]
 		[InlineData("", "Yes", "NORTH", "MAP-7")]
 		[InlineData("", "No", "", "")]
@@ -110,7 +138,7 @@ namespace Plant.Tests
 			Assert.Contains(enteredArea == "" ? "AssetLocationPopup.aspx" : "AssetLocationPopup2.aspx", popup.Url);
 			Assert.Equal("NORTH", popup.Value("EBLocArea"));
 			Assert.Contains("AssetManagementStatus.aspx", popup.Click(answer).Url);
-			IAsset stored = Stored("Welririx.AssetManagement.Plant.PlantEquipment", id);
+			IAsset stored = TestDatabase.Stored("Welririx.AssetManagement.Plant.PlantEquipment", id);
 			Assert.Equal(area, stored.Area.Code ?? "");
 			Assert.Equal(mapNumber, stored.MapNumber ?? "");
 		}
@@ -127,7 +155,7 @@ namespace Plant.Tests
 			View typed = add.Change("EBUnitType", "EBUnitType", type.Code);
 			Assert.Equal("HR", typed.Value("ebTotUsgUOM"));
 			typed.Click("Finish");
-			PlantEquipment stored = (PlantEquipment)Stored("Welririx.AssetManagement.Plant.PlantEquipment", id);
+			PlantEquipment stored = (PlantEquipment)TestDatabase.Stored("Welririx.AssetManagement.Plant.PlantEquipment", id);
 			Assert.Equal("HR", stored.TotalUsageUOM.Code);
 			Assert.Equal(type.Code, stored.UnitType.Code, true);
 		}
@@ -152,7 +180,7 @@ namespace Plant.Tests
 				Assert.Equal(source.UnitDesc ?? "", create.Value("EBAssetDescription"));
 				string id = TestDatabase.NewID("COPY");
 				Assert.Contains("AssetManagementStatus.aspx", create.Click("Next", "EBUnitID", id).Click("Finish").Url);
-				IAsset copy = Stored(source.GetType().FullName, id);
+				IAsset copy = TestDatabase.Stored(source.GetType().FullName, id);
 				Assert.NotEqual(source.AssetKey, copy.AssetKey);
 				if (source is PlantEquipment)
 					Assert.Equal("LF", ((IAssetTires)copy.AssetTires[0]).TirePosition);
@@ -173,7 +201,7 @@ namespace Plant.Tests
 			Assert.Equal("Enter a number", again.ValidationAt("EBFacilityArea"));
 			Assert.DoesNotContain("gcLinkComponent", again.Html);
 			Assert.Contains("Default.aspx", again.Click("Cancel").Url);
-			Assert.Null(Stored("Welririx.AssetManagement.Plant.PlantFacility", id));
+			Assert.Null(TestDatabase.Stored("Welririx.AssetManagement.Plant.PlantFacility", id));
 		}
 	}
 }

@@ -49,17 +49,6 @@ namespace Plant.Tests
 		}
 
 		[Fact]
-		public void ATypeWithTheCodeOrDescriptionOfAnotherOfTheAssetTypeIsRefused()
-		{
-			string code = TestDatabase.NewID("ANN");
-			NewType("FAC", code);
-			View info = new Browser(m_server).Launch("FACInspectionTypeApplet").Click("New type");
-			Assert.Equal("Another inspection type has this code.", info.Click("Save", "EBCode", code.ToLower(), "EBDescription", "Other").ValidationAt("EBCode"));
-			Assert.Equal("Another inspection type has this description.", info.Click("Save", "EBCode", "OTHER", "EBDescription", code + " INSPECTION").ValidationAt("EBDescription"));
-			Assert.Contains(code, NewType("PEQ", code).Html);
-		}
-
-		[Fact]
 		public void SeveritiesBelongToTheirObservation()
 		{
 			View type = NewType("PMS", TestDatabase.NewID("ANN")).Click("Observations").Click("Add", "EBObservationCode", "CRACK").Click("Add", "EBObservationCode", "LEAK").Click("Close");

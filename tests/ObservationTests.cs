@@ -56,9 +56,7 @@ namespace Plant.Tests
 		{
 			ServiceInspectionType type = NewType(prefix, "CRACK", "LEAK");
 			NewType(prefix, "OTHERTYPE");
-			IAsset asset = (IAsset)ServerApplication.NewComponent(Plant + assetClass, null);
-			asset.ID = TestDatabase.NewID("UNIT");
-			asset.AddAsset();
+			IAsset asset = TestDatabase.NewAsset(Plant + assetClass, "Observed");
 			ServiceInspection inspection = New<ServiceInspection>(prefix, "ServiceInspection");
 			inspection.Asset.AssetKey = asset.AssetKey;
 			inspection.InspectionType.InspectionType = type.InspectionType;

@@ -41,14 +41,6 @@ namespace Plant.Tests
 			return type;
 		}
 
-		private static IAsset NewAsset(string moniker)
-		{
-			IAsset asset = (IAsset)ServerApplication.NewComponent(moniker, null);
-			asset.ID = TestDatabase.NewID("UNIT");
-			asset.AddAsset();
-			return asset;
-		}
-
 		private static T Stored<T>(string moniker, string path, object value) where T : Component
 		{
 			DBOperativeCollection criteria = new DBOperativeCollection();
@@ -72,7 +64,7 @@ namespace Plant.Tests
 		public void AnInspectionCreatedFromTheInfoViewerIsUpdatedFoundAndDeleted(string prefix, string assetClass, int assetType, string accessGroup)
 		{
 			ServiceInspectionType type = NewType(prefix, assetType, accessGroup);
-			IAsset asset = NewAsset(Plant + assetClass);
+			IAsset asset = TestDatabase.NewAsset(Plant + assetClass, "Inspected");
 			View update = CreateInspection(assetClass == "FluidStorageUnit" ? "PlantFluidStorage" : assetClass, asset, type);
 			Assert.Contains(prefix + "UpdateServiceInsp.ascx", update.Url);
 			ServiceInspection inspection = Stored<ServiceInspection>(Plant + prefix + "ServiceInspection", "Asset", asset.AssetKey);
@@ -110,7 +102,7 @@ namespace Plant.Tests
 			closed.AccessGroup = group + "NOBODY";
 			closed.Save();
 			ServiceInspectionType otherAssetType = NewType("PMS", 3, group);
-			IAsset asset = NewAsset(Plant + "PlantMiscellaneous");
+			IAsset asset = TestDatabase.NewAsset(Plant + "PlantMiscellaneous", "Inspected");
 
 			View create = new Browser(m_server).Get("/Default.aspx?launch=" + Plant + "PlantMiscellaneousInfoViewerApplet&arg=" + asset.AssetKey).Click("Create service inspection");
 			Assert.Contains(open.Code, create.Html);
@@ -129,7 +121,7 @@ namespace Plant.Tests
 		public void DeletingAnInspectionAlreadyGoneFindsNoDataAndIsNoFailure()
 		{
 			ServiceInspectionType type = NewType("FSU", 34, "Asset Management/Plant/Fluid Storage Unit/Inspections/");
-			IAsset asset = NewAsset(Plant + "FluidStorageUnit");
+			IAsset asset = TestDatabase.NewAsset(Plant + "FluidStorageUnit", "Inspected");
 			CreateInspection("PlantFluidStorage", asset, type);
 			ServiceInspection inspection = Stored<ServiceInspection>(Plant + "FSUServiceInspection", "Asset", asset.AssetKey);
 			View found = new Browser(m_server).Launch("FSULookupServiceInspApplet").Click("Search", "acAsset", asset.ID);

@@ -1,10 +1,13 @@
 using System;
 using System.IO;
+using Welririx.AssetManagement;
+using Welririx.Core;
 using Welririx.DataInterface;
+using Xunit;
 
 namespace Plant.Tests
 {
-	/// <summary>Points the storage at one temporary database file for the test run.</summary>
+	/// <summary>Points the storage at one temporary database file for the test run; the assets the tests store.</summary>
 	public static class TestDatabase
 	{
 		private static readonly string s_path = Path.Combine(Path.GetTempPath(), "plant-tests-" + Guid.NewGuid().ToString("N") + ".db");
@@ -18,6 +21,24 @@ namespace Plant.Tests
 		public static string NewID(string prefix)
 		{
 			return prefix + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		/// <summary>A new asset of the class, stored with a unit ID no other test uses.</summary>
+		public static IAsset NewAsset(string moniker, string description)
+		{
+			IAsset asset = (IAsset)ServerApplication.NewComponent(moniker, null);
+			asset.ID = NewID("UNIT");
+			asset.UnitDesc = description;
+			Assert.True(asset.AddAsset().IsSuccess);
+			return asset;
+		}
+
+		/// <summary>The stored asset of the class with the unit ID, or null.</summary>
+		public static IAsset Stored(string moniker, string id)
+		{
+			IAsset asset = (IAsset)ServerApplication.NewComponent(moniker, null);
+			asset.ID = id;
+			return asset.LoadByID().IsNoDataFound ? null : asset;
 		}
 	}
 }

@@ -51,17 +51,13 @@ namespace Welririx.AssetManagement
 		}
 
 		/// <summary>
-		/// Titles the view with the asset; without the Plant server licence the link components are shown
-		/// but not deleted, as the create page does not offer them.
+		/// Titles the view with the asset.
 		/// </summary>
 		protected virtual Result InitialLoad(string id)
 		{
 			IAsset asset = CompList.GetByID(m_AssetCompId) as IAsset;
 			if (asset != null)
 				SetViewTabTitle(asset.ID + " " + asset.UnitDesc);
-			Grid linkComponents = FindControl("gcLinkComponent") as Grid;
-			if (linkComponents != null && !CurrentUser.HasPurchasedServerLicense("Asset Plant"))
-				linkComponents.DeleteRule = null;
 			return Result.Success;
 		}
 

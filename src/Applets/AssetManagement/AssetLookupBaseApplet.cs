@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -53,19 +52,25 @@ namespace Welririx.AssetManagement
 		{
 			Component asset = (Component)CompList.GetByID(m_AssetId);
 			DBOperativeCollection criteria = new DBOperativeCollection();
-			foreach (IBoundControl field in Page.All<IBoundControl>(Page).Where(c => c.BindType == m_AssetId && !string.IsNullOrEmpty(c.DataField)))
+			foreach (IBoundControl field in Page.All<IBoundControl>(Page))
 			{
+				if (field.BindType != m_AssetId || string.IsNullOrEmpty(field.DataField))
+					continue;
 				object value = field.Value;
 				if (value == null || "".Equals(value) || 0.Equals(value))
 					continue;
 				ComparisonOperator op = asset.GetPathValue(field.DataField) is string ? ComparisonOperator.Like : ComparisonOperator.Equal;
 				criteria.Add(new IDOperativeByCommonID("AssetManagement", "Asset." + field.DataField, op, value));
 			}
-			foreach (SearchRange range in Page.All<SearchRange>(Page).Where(r => !string.IsNullOrEmpty(r.DataField)))
-				range.AddCriteria(criteria, "Asset." + range.DataField);
+			foreach (SearchRange range in Page.All<SearchRange>(Page))
+			{
+				if (!string.IsNullOrEmpty(range.DataField))
+					range.AddCriteria(criteria, "Asset." + range.DataField);
+			}
 			List<Component> found = Component.Query(asset.GetType(), criteria);
 			m_SearchKeys.Clear();
-			m_SearchKeys.AddRange(found.Select(a => ((IAsset)a).AssetKey));
+			foreach (IAsset foundAsset in found)
+				m_SearchKeys.Add(foundAsset.AssetKey);
 			Grid grid = FindControl("gdSearch") as Grid;
 			if (grid != null)
 				grid.ShowItems(found);

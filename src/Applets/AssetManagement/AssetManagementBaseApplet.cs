@@ -29,7 +29,7 @@ namespace Welririx.AssetManagement
 			box.Items.Add(new ListItem("", ""));
 			foreach (UOM uom in Component.Query(typeof(UOM), criteria))
 			{
-				box.Items.Add(new ListItem(uom.Description ?? uom.Code, uom.Code));
+				box.Items.Add(new ListItem(uom.Description, uom.Code));
 			}
 			box.Value = selected;
 			return Result.Success;

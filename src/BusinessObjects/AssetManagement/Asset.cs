@@ -92,10 +92,19 @@ namespace Welririx.AssetManagement
 		public string SerialNumber { get; set; }
 		public string Comments { get; set; }
 		/// <summary>The assets this one belongs to (created when first asked for).</summary>
-		public IAsset Site { get { return m_Site ?? (m_Site = new Asset()); } set { m_Site = value; } }
-		public IAsset Complex { get { return m_Complex ?? (m_Complex = new Asset()); } set { m_Complex = value; } }
-		public IAsset UsageArea { get { return m_UsageArea ?? (m_UsageArea = new Asset()); } set { m_UsageArea = value; } }
-		public IAsset Segment { get { return m_Segment ?? (m_Segment = new Asset()); } set { m_Segment = value; } }
+		public IAsset Site { get { return Created(ref m_Site); } set { m_Site = value; } }
+		public IAsset Complex { get { return Created(ref m_Complex); } set { m_Complex = value; } }
+		public IAsset UsageArea { get { return Created(ref m_UsageArea); } set { m_UsageArea = value; } }
+		public IAsset Segment { get { return Created(ref m_Segment); } set { m_Segment = value; } }
+
+		/// <summary>The asset a reference holds, created when first asked for.</summary>
+		private static IAsset Created(ref IAsset asset)
+		{
+			if (asset == null)
+				asset = new Asset();
+			return asset;
+		}
+
 		/// <summary>The safety messages of the asset (items of the asset class's moniker + "SafetyMessage").</summary>
 		public ComponentCollection SafetyMessageCollection { get; private set; }
 

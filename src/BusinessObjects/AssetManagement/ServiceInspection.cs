@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -98,8 +97,16 @@ namespace Welririx.AssetManagement
 
 		public static AssetInspSchedule For(ServiceInspection inspection)
 		{
-			AssetInspSchedule schedule = Family(typeof(AssetInspSchedule)).Select(m => (AssetInspSchedule)Activator.CreateInstance(ServerApplication.FindType(m)))
-				.FirstOrDefault(s => s.ScheduledAssetType == inspection.Asset.AssetType.AssetType) ?? new GeneralSchedule();
+			AssetInspSchedule schedule = new GeneralSchedule();
+			foreach (string moniker in Family(typeof(AssetInspSchedule)))
+			{
+				AssetInspSchedule ofType = (AssetInspSchedule)Activator.CreateInstance(ServerApplication.FindType(moniker));
+				if (ofType.ScheduledAssetType == inspection.Asset.AssetType.AssetType)
+				{
+					schedule = ofType;
+					break;
+				}
+			}
 			schedule.InspKey = inspection.InspectionNumber;
 			schedule.Asset = inspection.Asset;
 			schedule.InspType = inspection.InspectionType;

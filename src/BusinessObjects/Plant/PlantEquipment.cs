@@ -1,6 +1,5 @@
 using System.Collections;
 using System.ComponentModel.DataAnnotations;
-using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -44,7 +43,12 @@ namespace Welririx.AssetManagement.Plant
 		/// <summary>The equipment this one is a subunit of (created when first asked for).</summary>
 		public IPlantEquipment SubunitOf
 		{
-			get { return m_SubunitOf ?? (m_SubunitOf = new PlantEquipment()); }
+			get
+			{
+				if (m_SubunitOf == null)
+					m_SubunitOf = new PlantEquipment();
+				return m_SubunitOf;
+			}
 			set { m_SubunitOf = value; }
 		}
 
@@ -91,7 +95,7 @@ namespace Welririx.AssetManagement.Plant
 				criteria.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PlantEquipment.Address", Address.AddressKey));
 				criteria.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PlantEquipment.Position", Position));
 				criteria.Add(new IDOperativeByCommonID("AssetManagement.Plant", "PlantEquipment.AssetKey", ComparisonOperator.NotEqual, AssetKey));
-				if (Query(typeof(PlantEquipment), criteria).Any())
+				if (Query(typeof(PlantEquipment), criteria).Count > 0)
 					code = PositionIsOccupied;
 			}
 			return code == 0 ? Result.Success : new Result(sign * code, ResultSeverity.Error, "Position " + Position + " is refused (" + code + ").");

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -21,19 +20,27 @@ namespace Welririx.AssetManagement
 		protected abstract string m_COMPTYPE { get; }
 		#endregion
 
-		/// <summary>The codes of m_COMPTYPE of the components of a class whose property refers to the key.</summary>
-		private IEnumerable<string> Codes(string moniker, string property, int key)
+		/// <summary>Adds, each once, the codes of m_COMPTYPE of the components of a class whose property refers to the key.</summary>
+		private void AddCodes(List<string> codes, string moniker, string property, int key)
 		{
 			DBOperativeCollection criteria = new DBOperativeCollection();
 			criteria.Add(new IDOperativeByCommonID("AssetManagement", "X." + property, key));
-			return Component.Query(ServerApplication.FindType(moniker), criteria).Select(c => (string)c.GetPathValue(m_COMPTYPE));
+			foreach (Component component in Component.Query(ServerApplication.FindType(moniker), criteria))
+			{
+				string code = (string)component.GetPathValue(m_COMPTYPE);
+				if (!codes.Contains(code))
+					codes.Add(code);
+			}
 		}
 
 		/// <summary>Lists the component types of the inspection type and of the asset.</summary>
 		public Result InitView(int typeKey, int assetKey)
 		{
 			ComponentCollection types = new ComponentCollection(m_MONIKER, null);
-			foreach (string code in Codes(m_MON_INSPTYPECOMP, "InspectionType", typeKey).Union(Codes(m_MON_ASSETLINK, "Asset", assetKey)).Distinct())
+			List<string> codes = new List<string>();
+			AddCodes(codes, m_MON_INSPTYPECOMP, "InspectionType", typeKey);
+			AddCodes(codes, m_MON_ASSETLINK, "Asset", assetKey);
+			foreach (string code in codes)
 			{
 				ComponentType type = (ComponentType)NewComponent(m_MONIKER);
 				type.Code = code;

@@ -1,5 +1,5 @@
 using System;
-using System.Linq;
+using System.Collections.Generic;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -54,13 +54,23 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// The inspection types of the asset's type that an access group of the user below the module's opens.
 		/// </summary>
-		private ServiceInspectionType[] OfferedTypes()
+		private List<ServiceInspectionType> OfferedTypes()
 		{
 			DBOperativeCollection criteria = new DBOperativeCollection();
 			criteria.Add(new IDOperativeByCommonID("AssetManagement", "ServiceInspectionType.AssetType", Inspection.Asset.AssetType.AssetType));
-			string[] groups = CurrentUser.AccessGroups.Where(g => g.StartsWith(m_InspTypeAccessGroupPath, StringComparison.OrdinalIgnoreCase)).ToArray();
-			return Component.Query(ServerApplication.FindType(m_MON_SERVINSPTYPE), criteria).Cast<ServiceInspectionType>()
-				.Where(t => groups.Contains(t.AccessGroup, StringComparer.OrdinalIgnoreCase)).ToArray();
+			List<string> groups = new List<string>();
+			foreach (string group in CurrentUser.AccessGroups)
+			{
+				if (group.StartsWith(m_InspTypeAccessGroupPath, StringComparison.OrdinalIgnoreCase))
+					groups.Add(group.ToUpperInvariant());
+			}
+			List<ServiceInspectionType> offered = new List<ServiceInspectionType>();
+			foreach (ServiceInspectionType type in Component.Query(ServerApplication.FindType(m_MON_SERVINSPTYPE), criteria))
+			{
+				if (groups.Contains(type.AccessGroup.ToUpperInvariant()))
+					offered.Add(type);
+			}
+			return offered;
 		}
 
 		/// <summary>Lists the inspection types offered on the create page.</summary>
@@ -69,9 +79,9 @@ namespace Welririx.AssetManagement
 			Grid types = FindControl("gdInspTypes") as Grid;
 			if (types == null || Page.ViewPage != m_PAGE_CREATESERVINSPNAME)
 				return Result.Success;
-			ServiceInspectionType[] offered = OfferedTypes();
+			List<ServiceInspectionType> offered = OfferedTypes();
 			types.ShowItems(offered);
-			if (offered.Length == 0)
+			if (offered.Count == 0)
 				OpenMessageBox("No inspection type of this " + m_ASSETTYPE + " is open to you.");
 			return Result.Success;
 		}
@@ -79,7 +89,12 @@ namespace Welririx.AssetManagement
 		/// <summary>Takes the offered inspection type of a row, with its cycle.</summary>
 		public Result ChooseInspType(params object[] keys)
 		{
-			ServiceInspectionType type = OfferedTypes().FirstOrDefault(t => t.InspectionType == Converter.CastToInt(keys[0]));
+			ServiceInspectionType type = null;
+			foreach (ServiceInspectionType offered in OfferedTypes())
+			{
+				if (offered.InspectionType == Converter.CastToInt(keys[0]))
+					type = offered;
+			}
 			if (type == null)
 				return new Result(4610031, ResultSeverity.Error, "The inspection type is not open to you.");
 			CompList.GetByID("ServiceInspType").CopyFrom(type, true);

@@ -1,4 +1,3 @@
-using System.Linq;
 using Welririx.Core;
 
 namespace Welririx.AssetManagement
@@ -122,7 +121,10 @@ namespace Welririx.AssetManagement
 				OpenMessageBox("Choose an inspection type first.");
 				return Result.Success;
 			}
-			return CallChildApplet(moniker, this, false, new object[] { InspectionType.InspectionType }.Concat(more).ToArray());
+			object[] args = new object[more.Length + 1];
+			args[0] = InspectionType.InspectionType;
+			more.CopyTo(args, 1);
+			return CallChildApplet(moniker, this, false, args);
 		}
 
 		private Result OpenForObservation(string moniker)

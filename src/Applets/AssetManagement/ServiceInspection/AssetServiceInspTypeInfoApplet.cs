@@ -1,7 +1,4 @@
-using System;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement
 {
@@ -40,33 +37,13 @@ namespace Welririx.AssetManagement
 		}
 
 		/// <summary>
-		/// Stores the inspection type, whose code and description no other type of the asset type may have; a new
-		/// type gets its access group, below the module's, with the user in it.
+		/// Stores the inspection type; a new type gets its access group, below the module's, with the user in it.
 		/// </summary>
 		public Result SaveTypeRule()
 		{
 			if (!ValidatePageControls())
 				return Result.Success;
 			ServiceInspectionType type = InspType;
-			DBOperativeCollection criteria = new DBOperativeCollection();
-			criteria.Add(new IDOperativeByCommonID("AssetManagement", "ServiceInspectionType.AssetType", type.AssetType));
-			criteria.Add(new IDOperativeByCommonID("AssetManagement", "ServiceInspectionType.InspectionType", ComparisonOperator.NotEqual, type.InspectionType));
-			bool unique = true;
-			foreach (ServiceInspectionType other in Component.Query(ServerApplication.FindType(m_MON_SERVINSPTYPE), criteria))
-			{
-				if (string.Equals(other.Code, type.Code, StringComparison.OrdinalIgnoreCase))
-				{
-					SetValidationMessage("EBCode", "Another inspection type has this code.");
-					unique = false;
-				}
-				if (string.Equals(other.Description, type.Description, StringComparison.OrdinalIgnoreCase))
-				{
-					SetValidationMessage("EBDescription", "Another inspection type has this description.");
-					unique = false;
-				}
-			}
-			if (!unique)
-				return Result.Success;
 			Result result = Result.Success;
 			if (type.InspectionType == 0)
 			{

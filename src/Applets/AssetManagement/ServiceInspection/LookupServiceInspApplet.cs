@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -33,10 +32,10 @@ namespace Welririx.AssetManagement
 		{
 			DBOperativeCollection criteria = new DBOperativeCollection();
 			criteria.Add(new IDOperativeByCommonID("AssetManagement", "ServiceInspection.Asset.AssetType", m_AssetType));
-			string number = (string)GetControlValue("ebInspNum") ?? "";
+			string number = System.Convert.ToString(GetControlValue("ebInspNum"));
 			if (number.Trim().Length > 0)
 				criteria.Add(new IDOperativeByCommonID("AssetManagement", "ServiceInspection.InspectionNumber", number.Trim()));
-			string type = (string)GetControlValue("inspTypeEditBox") ?? "";
+			string type = System.Convert.ToString(GetControlValue("inspTypeEditBox"));
 			if (type.Trim().Length > 0)
 				criteria.Add(new IDOperativeByCommonID("AssetManagement", "ServiceInspection.InspectionType.Code", type.Trim()));
 			object asset = GetControlValue("acAsset");
