@@ -100,6 +100,7 @@ namespace Plant.Tests
 			View saved = Viewer(asset).Click("Save", "EBAssetDescription", "After");
 			Assert.Equal("After", Stored(asset).UnitDesc);
 
+			Assert.Equal("Required", saved.Click("Save", "EBUnitID", "").ValidationAt("EBUnitID"));
 			View refused = saved.Click("Save", "EBUnitID", other.ID);
 			Assert.Equal("This ID is already in use.", refused.ValidationAt("EBUnitID"));
 			Assert.Equal("After", Stored(asset).UnitDesc);

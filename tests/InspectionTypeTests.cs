@@ -21,7 +21,7 @@ namespace Plant.Tests
 		/// <summary>Creates an inspection type through the applet and chooses it.</summary>
 		private View NewType(string prefix, string code)
 		{
-			View types = new Browser(m_server).Launch(prefix + "InspectionTypeApplet").Click("New type").Click("Save", "EBCode", code, "EBDescription", code + " inspection");
+			View types = new Browser(m_server).Launch(prefix + "InspectionTypeApplet").Click("New type").Click("Save", "EBCode", code, "EBDescription", code + " & gutter");
 			return types.Follow("Choose", code);
 		}
 
@@ -35,8 +35,10 @@ namespace Plant.Tests
 			string code = TestDatabase.NewID("ANN");
 			View type = NewType(prefix, code);
 			Assert.Contains(accessGroupPath + code, User.Current.AccessGroups);
+			Assert.Contains("lblDescription\">" + code + " &amp; gutter<", type.Html);
 
-			type = type.Click("Detail and instructions").Click("Save", "EBCyclePeriod", "365", "instructions", "Climb the roof.");
+			type = type.Click("Detail and instructions").Click("Save", "EBCyclePeriod", "365", "instructions", "Climb the <b>roof</b>.");
+			Assert.Contains("<td>" + code + " &amp; gutter</td>", type.Html);
 			type = type.Click("Indexes").Click("Add", "EBIndexType", "CONDITION").Click("Add", "EBIndexType", "RATING").Click("Close");
 			type = type.Click("Observations").Click("Add", "EBObservationCode", "CRACK").Click("Close");
 			type = type.Follow("Choose", "CRACK").Click("Severities").Click("Add", "EBSeverityCode", "MINOR").Click("Close");
@@ -45,7 +47,7 @@ namespace Plant.Tests
 			View again = new Browser(m_server).Launch(prefix + "InspectionTypeApplet").Follow("Choose", code).Follow("Choose", "CRACK");
 			foreach (string part in new[] { "CONDITION", "RATING", "CRACK", "MINOR", "ROOF" })
 				Assert.Contains("<td>" + part + "</td>", again.Html);
-			Assert.Equal("Climb the roof.", again.Click("Detail and instructions").Value("instructions"));
+			Assert.Equal("Climb the <b>roof</b>.", again.Click("Detail and instructions").Value("instructions"));
 		}
 
 		[Fact]

@@ -53,7 +53,7 @@ namespace Plant.Tests
 		{
 			View create = new Browser(m_server).Get("/Default.aspx?launch=" + Plant + viewer + "InfoViewerApplet&arg=" + asset.AssetKey).Click("Create service inspection");
 			return create.Follow("Choose", type.Code).Click("Add sample unit", "ebUnitNumber", "SU-1", "ebUnitLength", "3", "ebUnitWidth", "4")
-				.Click("Save", "scheduledDateEditBox", "2026-12-20", "description", "Winter check");
+				.Click("Save", "scheduledDateEditBox", "2026-12-20", "description", "Winter check", "crewEditBox", "CREW-A");
 		}
 
 		[Theory]
@@ -70,6 +70,10 @@ namespace Plant.Tests
 			ServiceInspection inspection = Stored<ServiceInspection>(Plant + prefix + "ServiceInspection", "Asset", asset.AssetKey);
 			Assert.Equal("Winter check", inspection.Description);
 			Assert.Equal(12d, Stored<InspectionSampleUnit>(Plant + prefix + "InspectionSampleUnit", "Inspection", inspection.InspectionNumber).Area);
+			Assert.Equal("CREW-A", update.Value("crewEditBox"));
+			update = update.Click("Save", "crewEditBox", "CREW-B", "inspTypeEditBox", "edited type", "assetLengthEditBox", "12");
+			inspection.LoadByKey();
+			Assert.Equal(new object[] { "CREW-B", type.InspectionType, asset.AssetKey }, new object[] { inspection.Crew.Code, inspection.InspectionType.InspectionType, inspection.Asset.AssetKey });
 
 			foreach (string tab in new[] { "tpSchedules", "tpSafety", "tpAttachments", "tpComments", "tpUsage" })
 			{
@@ -84,6 +88,9 @@ namespace Plant.Tests
 			Assert.Contains("Read the gauge.", update.Click("Instructions").Html);
 
 			View lookup = new Browser(m_server).Launch(prefix + "LookupServiceInspApplet");
+			View unknown = lookup.Click("Search", "acAsset", "PEQ-S9");
+			Assert.Equal("No asset has this unit ID", unknown.ValidationAt("acAsset"));
+			Assert.DoesNotContain("<td>" + inspection.InspectionNumber + "</td>", unknown.Html);
 			View found = lookup.Click("Search", "acAsset", asset.ID, "_ctl0$srSchedDate$from", "2026-12-01", "_ctl0$srSchedDate$to", "2026-12-31");
 			Assert.Contains("<td>" + inspection.InspectionNumber + "</td>", found.Html);
 			Assert.DoesNotContain("<td>" + inspection.InspectionNumber + "</td>", found.Click("Search", "_ctl0$srSchedDate$from", "2027-01-01").Html);
@@ -115,6 +122,21 @@ namespace Plant.Tests
 			DBOperativeCollection criteria = new DBOperativeCollection();
 			criteria.Add(new IDOperativeByCommonID("", "IndexHistory.Inspection", inspection.InspectionNumber));
 			Assert.Equal(new[] { "CONDITION", "RATING" }, Component.Query(typeof(IndexHistory), criteria).Cast<IndexHistory>().Select(h => h.Index.IndexType).OrderBy(t => t));
+		}
+
+		[Fact]
+		public void SampleUnitsAreListedEachWithItsValuesAndALengthThatIsNoNumberIsRefused()
+		{
+			ServiceInspectionType type = NewType("PEQ", 3, "Asset Management/Plant/Equipment/Inspections/");
+			IAsset asset = TestDatabase.NewAsset(Plant + "PlantEquipment", "Inspected");
+			View create = new Browser(m_server).Get("/Default.aspx?launch=" + Plant + "PlantEquipmentInfoViewerApplet&arg=" + asset.AssetKey).Click("Create service inspection").Follow("Choose", type.Code)
+				.Click("Add sample unit", "ebUnitNumber", "SU-A", "ebUnitLength", "1", "ebUnitWidth", "2")
+				.Click("Add sample unit", "ebUnitNumber", "SU-B", "ebUnitLength", "3", "ebUnitWidth", "4");
+			Assert.Contains("<td>SU-A</td><td></td><td>1</td><td>2</td><td>2</td>", create.Html);
+			Assert.Contains("<td>SU-B</td><td></td><td>3</td><td>4</td><td>12</td>", create.Html);
+			View refused = create.Click("Add sample unit", "ebUnitNumber", "SU-C", "ebUnitLength", "abc");
+			Assert.Equal("Enter a number", refused.ValidationAt("ebUnitLength"));
+			Assert.DoesNotContain("<td>SU-C</td>", refused.Html);
 		}
 
 		[Fact]

@@ -145,13 +145,19 @@ namespace Welririx.Core.Business
 			object converted = value == null || property.PropertyType.IsInstanceOfType(value) ? value
 				: FromStored(Convert.ToString(value, CultureInfo.InvariantCulture), property.PropertyType);
 			Component nested = owner as Component;
-			if (nested != null && nested != this && !Equals(property.GetValue(owner, null), converted) && nested.KeyProperty != null
-				&& nested.KeyProperty.Name != property.Name)
+			object given = null;
+			bool lookUp = nested != null && nested != this && !Equals(property.GetValue(owner, null), converted) && nested.KeyProperty != null
+				&& nested.KeyProperty.Name != property.Name;
+			if (lookUp)
 			{
-				// A referenced component given by another property than its key is looked up by it again.
+				// A referenced component given by another property than its key is looked up by it again; when
+				// none has the value, the reference stays.
+				given = nested.KeyProperty.GetValue(nested, null);
 				nested.KeyProperty.SetValue(nested, FromStored(null, nested.KeyProperty.PropertyType), null);
 			}
 			property.SetValue(owner, converted, null);
+			if (lookUp && nested.KeyValue == null && nested.Load().IsNoDataFound)
+				nested.KeyProperty.SetValue(nested, given, null);
 			return true;
 		}
 		#endregion

@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -216,6 +217,15 @@ namespace Welririx.UI.Web.Controls
 			get { return GroupingText; }
 			set { GroupingText = value; }
 		}
+
+		/// <summary>The designer's &lt;Layout&gt; hints among the children are not shown.</summary>
+		protected override void AddParsedSubObject(object obj)
+		{
+			LiteralControl text = obj as LiteralControl;
+			if (text != null)
+				text.Text = Regex.Replace(text.Text, "<Layout>.*?</Layout>", "", RegexOptions.Singleline);
+			base.AddParsedSubObject(obj);
+		}
 	}
 
 	/// <summary>A captioned area of controls.</summary>
@@ -318,7 +328,8 @@ namespace Welririx.UI.Web.Controls
 
 		public Result SetCellData(string rowKey, string column, object value)
 		{
-			GridRow row = Rows.FirstOrDefault(r => r.Key == rowKey);
+			// The row added last: rows of unsaved items share an empty key.
+			GridRow row = Rows.LastOrDefault(r => r.Key == rowKey);
 			if (row == null)
 				return new Result(30300, ResultSeverity.Error, "No grid row " + rowKey);
 			Component reference = value as Component;

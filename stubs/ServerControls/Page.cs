@@ -95,6 +95,9 @@ namespace Welririx.UI.Web.Controls
 				if (rule != null)
 				{
 					Applet.PendingRule = null;
+					// The rule finds the view's controls holding their values.
+					foreach (IBoundControl control in All<IBoundControl>(this))
+						Bind(control);
 					RunRule(rule, null, Applet.PendingArgs);
 				}
 				foreach (IBoundControl control in All<IBoundControl>(this))
@@ -109,7 +112,8 @@ namespace Welririx.UI.Web.Controls
 					foreach (Control removed in All<Control>(this).Where(c => c.ID != null && !shown.Contains(c.UniqueID)).ToList())
 						removed.Parent.Controls.Remove(removed);
 				}
-				foreach (IBoundControl control in All<IBoundControl>(this).Where(c => !(c is WebControl) || ((WebControl)c).Enabled))
+				// A label is never posted: nothing is written back from it.
+				foreach (IBoundControl control in All<IBoundControl>(this).Where(c => !(c is Label) && (!(c is WebControl) || ((WebControl)c).Enabled)))
 					Unbind(control);
 			}
 		}
@@ -137,6 +141,9 @@ namespace Welririx.UI.Web.Controls
 				return;
 			foreach (Command command in m_commands)
 				command.Apply(this);
+			// Labels show what their components hold once the rules have run.
+			foreach (Label label in All<Label>(this))
+				Bind(label);
 			ViewState["Shown"] = All<Control>(this).Where(c => c.ID != null).Select(c => c.UniqueID).ToArray();
 			string target = Applet.NavigateUrl;
 			Applet.EndRequest();

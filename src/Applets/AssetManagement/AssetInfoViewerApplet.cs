@@ -81,10 +81,12 @@ namespace Welririx.AssetManagement
 		}
 
 		/// <summary>
-		/// Stores the changes of the asset.
+		/// Stores the changes of the asset, its fields valid.
 		/// </summary>
 		public virtual Result DefaultUpdateRule()
 		{
+			if (!ValidatePageControls())
+				return Result.Success;
 			IAsset asset = CompList.GetByID(m_AssetCompId) as IAsset;
 			return asset == null ? Result.Success : asset.UpdateAsset();
 		}

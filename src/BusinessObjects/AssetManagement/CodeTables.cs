@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement
@@ -20,7 +21,16 @@ namespace Welririx.AssetManagement
 	public class Location : CodeTable { }
 	public class SafetyMessageType : CodeTable { }
 	public class SafetyMessage : CodeTable { }
-	public class Crew : CodeTable { }
+
+	/// <summary>A crew, known by its code: the Facility inspection view shows and takes it as its short description.</summary>
+	public class Crew : Component
+	{
+		[Key]
+		public string Code { get; set; }
+
+		[NotMapped]
+		public string ShortDescription { get { return Code; } set { Code = value; } }
+	}
 
 	/// <summary>
 	/// A unit of measure of a kind (UOMType: LENGTH, AREA, VOLUME, WEIGHT, TIME).

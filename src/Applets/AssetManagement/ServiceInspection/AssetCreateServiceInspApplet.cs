@@ -106,9 +106,11 @@ namespace Welririx.AssetManagement
 			return Result.Success;
 		}
 
-		/// <summary>Adds the sample unit entered (its area from its length and width when not given).</summary>
+		/// <summary>Adds the sample unit entered, its fields valid (its area from its length and width when not given).</summary>
 		public Result AddSampleUnitRule()
 		{
+			if (!ValidatePageControls())
+				return Result.Success;
 			InspectionSampleUnit unit = (InspectionSampleUnit)CompList.GetByID("SampleUnit");
 			if (unit.Area == 0)
 				unit.Area = unit.Length * unit.Width;

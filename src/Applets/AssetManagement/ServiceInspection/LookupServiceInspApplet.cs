@@ -43,7 +43,7 @@ namespace Welririx.AssetManagement
 				criteria.Add(new IDOperativeByCommonID("AssetManagement", "ServiceInspection.Asset", asset));
 			((SearchRange)FindControl("srSchedDate")).AddCriteria(criteria, "ServiceInspection.ScheduledDate");
 			((SearchRange)FindControl("srCompDate")).AddCriteria(criteria, "ServiceInspection.Completed");
-			List<Component> found = Component.Query(typeof(ServiceInspection), criteria);
+			List<Component> found = ValidatePageControls() ? Component.Query(typeof(ServiceInspection), criteria) : new List<Component>();
 			((Grid)FindControl("gLookupInsp")).ShowItems(found);
 			return Result.Success;
 		}
