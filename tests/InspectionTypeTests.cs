@@ -1,6 +1,7 @@
 using System.Linq;
 using Welririx.AssetManagement;
 using Welririx.Core;
+using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Security;
 using Xunit;
@@ -65,9 +66,10 @@ namespace Plant.Tests
 		public void ADetailPageIsCreatedAndFilledAndAnInspectionsDetailPageIsPicked()
 		{
 			View pages = NewType("FSU", TestDatabase.NewID("ANN")).Click("Detail pages");
-			View popup = pages.Click("New detail page").Click("Create", "EBPageName", "Roof survey");
-			Assert.Equal("Roof survey", popup.Value("EBPageName"));
-			Assert.Contains("<td>Roof survey</td>", popup.Click("Save", "description", "Roof in good order").Html);
+			View listed = pages.Click("New detail page").Click("Create", "EBPageName", "Roof survey");
+			Assert.Contains("InspectionTypeDetailPages.ascx", listed.Url);
+			Assert.Contains("<td>Roof survey</td>", listed.Html);
+			Assert.DoesNotContain(Component.Query(typeof(Welririx.AssetManagement.Plant.FSUServiceInspectionDetail), null).Cast<ServiceInspectionDetail>(), d => d.Inspection.InspectionNumber == 0);
 
 			Welririx.AssetManagement.Plant.FSUServiceInspectionDetail detail = new Welririx.AssetManagement.Plant.FSUServiceInspectionDetail { Description = "First page" };
 			detail.Inspection.Save();

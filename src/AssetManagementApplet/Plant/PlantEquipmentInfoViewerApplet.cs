@@ -119,7 +119,7 @@ namespace Welririx.AssetManagement.Plant
           {
             location.Address.AddressKey = thisPlantEquipment.Address.AddressKey;
             location.AssetType.AssetType = thisPlantEquipment.AssetType.AssetType;
-            result = location.Load();
+            result += location.Load();
           }
         }
 

@@ -132,6 +132,8 @@ namespace Welririx.AssetManagement
 				return Result.Success;
 			}
 			Result result = inspection.Save();
+			if (result.HasFailed)
+				return result;
 			DBOperativeCollection criteria = new DBOperativeCollection();
 			criteria.Add(new IDOperativeByCommonID("AssetManagement", "ServiceInspectionTypeIndex.InspectionType", inspection.InspectionType.InspectionType));
 			foreach (ServiceInspectionTypeIndex index in Component.Query(ServerApplication.FindType(m_MON_SERVINSPTYPEINDX), criteria))

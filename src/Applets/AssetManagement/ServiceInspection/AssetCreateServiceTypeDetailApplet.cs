@@ -25,7 +25,8 @@ namespace Welririx.AssetManagement
 		}
 
 		/// <summary>
-		/// Stores the detail page and the inspection's detail on it, and shows that detail in the popup.
+		/// Stores the detail page and the inspection's detail on it, and shows that detail in the popup; with no
+		/// inspection, stores the page alone and goes back.
 		/// </summary>
 		public Result CreateDetailRule()
 		{
@@ -34,6 +35,8 @@ namespace Welririx.AssetManagement
 			ServiceInspectionTypeDetail page = (ServiceInspectionTypeDetail)CompList.GetByID("TypeDetail");
 			ServiceInspectionDetail detail = (ServiceInspectionDetail)CompList.GetByID("ServiceInspDetail");
 			Result result = page.Save();
+			if (result.HasFailed || detail.Inspection.InspectionNumber == 0)
+				return result.HasFailed ? result : CloseModalView((string)null);
 			detail.TypeDetail.TypeDetailKey = page.TypeDetailKey;
 			result += detail.Save();
 			return result.HasFailed ? result : CallChildApplet(m_APP_SERVDETAILPOP, ParentApplet, false, detail.DetailKey);

@@ -60,7 +60,7 @@ namespace Welririx.AssetManagement.Plant
 				oResult += oDestAsset.FACLinkComponents.Add(oDupLinkComp);
 			}
 
-			oResult = base.DuplicateCollections(oDestAsset, oSrcAsset);
+			oResult += base.DuplicateCollections(oDestAsset, oSrcAsset);
 
 			return oResult;
 		}

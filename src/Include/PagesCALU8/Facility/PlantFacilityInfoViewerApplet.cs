@@ -216,7 +216,7 @@ namespace Welririx.AssetManagement.Plant
 
 					if(result.IsSuccess)
 					{
-						gridState.Refresh(true);
+						result = gridState.Refresh(true);
 					}
 				}
 				else

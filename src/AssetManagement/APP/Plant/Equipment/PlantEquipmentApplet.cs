@@ -191,7 +191,7 @@ namespace Welririx.AssetManagement.Plant
 				result += oDestAsset.AssetTires.Add(oDestAssetTires);
 			}
 
-			result = base.DuplicateCollections(oDestAsset, oSrcAsset);
+			result += base.DuplicateCollections(oDestAsset, oSrcAsset);
 
 			return result;
 		}
@@ -250,7 +250,7 @@ namespace Welririx.AssetManagement.Plant
 					AssetLocation.AssetLocationKey = m_AssetLocationKey;
 					result += AssetLocation.LoadByKey();
 				}
-				result = LoadData();
+				result += LoadData();
 			}
 
 			result += InitialLoad(m_AssetType);

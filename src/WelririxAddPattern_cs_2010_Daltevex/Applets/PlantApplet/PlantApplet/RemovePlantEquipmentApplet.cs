@@ -47,6 +47,8 @@ namespace Welririx.AssetManagement.Plant
 			if ((bool)GetControlValue("chkZeroReading"))
 				history.Reading = 0;
 			Result result = history.Save();
+			if (result.HasFailed)
+				return result;
 			equipment.Address.Clear();
 			equipment.Position = 0;
 			result += equipment.UpdateAsset();
