@@ -34,9 +34,11 @@ namespace Welririx.AssetManagement
 				return Result.Success;
 			ServiceInspectionTypeDetail page = (ServiceInspectionTypeDetail)CompList.GetByID("TypeDetail");
 			ServiceInspectionDetail detail = (ServiceInspectionDetail)CompList.GetByID("ServiceInspDetail");
+			if (detail.Inspection.InspectionNumber == 0)
+				return SaveAndClose(page);
 			Result result = page.Save();
-			if (result.HasFailed || detail.Inspection.InspectionNumber == 0)
-				return result.HasFailed ? result : CloseModalView((string)null);
+			if (result.HasFailed)
+				return result;
 			detail.TypeDetail.TypeDetailKey = page.TypeDetailKey;
 			result += detail.Save();
 			return result.HasFailed ? result : CallChildApplet(m_APP_SERVDETAILPOP, ParentApplet, false, detail.DetailKey);
