@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Plant.Tests
 {
-	/// <summary>Jobs 2 to 5: looking up assets, viewing them with their tabs, updating them, removing an equipment.</summary>
+	/// <summary>Looking up assets, viewing them with their tabs, updating them, removing an equipment.</summary>
 	[Collection("web")]
 	public class AssetViewerTests
 	{

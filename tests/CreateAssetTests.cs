@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Plant.Tests
 {
-	/// <summary>Job 1: creating assets in the browser, from Default.aspx to the status view.</summary>
+	/// <summary>Creating assets in the browser, from Default.aspx to the status view.</summary>
 	[Collection("web")]
 	public class CreateAssetTests
 	{
@@ -23,7 +23,7 @@ namespace Plant.Tests
 			address.Save();
 			AssetLocation location = new AssetLocation { Position = positions, Area = "NORTH", MapNumber = "MAP-7" };
 			location.Address.AddressKey = address.AddressKey;
-			location.AssetType.AssetType = 3;
+			location.AssetType.AssetType = (int)AssetTypes.PEQ;
 			location.Save();
 			return address.AddressKey;
 		}

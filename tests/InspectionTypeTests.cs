@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Plant.Tests
 {
-	/// <summary>Jobs 11 and 12: inspection types, their parts and their detail pages, in the browser.</summary>
+	/// <summary>Inspection types, their parts and their detail pages, in the browser.</summary>
 	[Collection("web")]
 	public class InspectionTypeTests
 	{

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Plant.Tests
 {
-	/// <summary>Job 9: observations recorded on an inspection through the observation, severity and component-type searches.</summary>
+	/// <summary>Observations recorded on an inspection through the observation, severity and component-type searches.</summary>
 	[Collection("web")]
 	public class ObservationTests
 	{

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Plant.Tests
 {
-	/// <summary>Jobs 6, 7, 8 and 10: service inspections created, updated, looked up, deleted, and their instructions.</summary>
+	/// <summary>Service inspections created, updated, looked up, deleted, and their instructions.</summary>
 	[Collection("web")]
 	public class ServiceInspectionTests
 	{
@@ -57,10 +57,10 @@ namespace Plant.Tests
 		}
 
 		[Theory]
-		[InlineData("PEQ", "PlantEquipment", 3, "Asset Management/Plant/Equipment/Inspections/")]
-		[InlineData("PMS", "PlantMiscellaneous", 75, "Asset Management/Plant/Miscellaneous/Inspections/")]
-		[InlineData("FAC", "PlantFacility", 4, "Asset Management/Plant/Facility/Inspections/")]
-		[InlineData("FSU", "FluidStorageUnit", 34, "Asset Management/Plant/Fluid Storage Unit/Inspections/")]
+		[InlineData("PEQ", "PlantEquipment", (int)AssetTypes.PEQ, "Asset Management/Plant/Equipment/Inspections/")]
+		[InlineData("PMS", "PlantMiscellaneous", (int)AssetTypes.PMS, "Asset Management/Plant/Miscellaneous/Inspections/")]
+		[InlineData("FAC", "PlantFacility", (int)AssetTypes.PFAC, "Asset Management/Plant/Facility/Inspections/")]
+		[InlineData("FSU", "FluidStorageUnit", (int)EnumAssetType.FluidStorageUnit, "Asset Management/Plant/Fluid Storage Unit/Inspections/")]
 		public void AnInspectionCreatedFromTheInfoViewerIsUpdatedFoundAndDeleted(string prefix, string assetClass, int assetType, string accessGroup)
 		{
 			ServiceInspectionType type = NewType(prefix, assetType, accessGroup);
@@ -104,11 +104,11 @@ namespace Plant.Tests
 		public void OnlyTheTypesOfTheAssetTypeOpenToTheUserAreOfferedAndEachIndexOfTheTypeIsToBeRated()
 		{
 			string group = "Asset Management/Plant/Miscellaneous/Inspections/";
-			ServiceInspectionType open = NewType("PMS", 75, group);
-			ServiceInspectionType closed = NewType("PMS", 75, group);
+			ServiceInspectionType open = NewType("PMS", (int)AssetTypes.PMS, group);
+			ServiceInspectionType closed = NewType("PMS", (int)AssetTypes.PMS, group);
 			closed.AccessGroup = group + "NOBODY";
 			closed.Save();
-			ServiceInspectionType otherAssetType = NewType("PMS", 3, group);
+			ServiceInspectionType otherAssetType = NewType("PMS", (int)AssetTypes.PEQ, group);
 			IAsset asset = TestDatabase.NewAsset(Plant + "PlantMiscellaneous", "Inspected");
 
 			View create = new Browser(m_server).Get("/Default.aspx?launch=" + Plant + "PlantMiscellaneousInfoViewerApplet&arg=" + asset.AssetKey).Click("Create service inspection");
@@ -127,7 +127,7 @@ namespace Plant.Tests
 		[Fact]
 		public void SampleUnitsAreListedEachWithItsValuesAndALengthThatIsNoNumberIsRefused()
 		{
-			ServiceInspectionType type = NewType("PEQ", 3, "Asset Management/Plant/Equipment/Inspections/");
+			ServiceInspectionType type = NewType("PEQ", (int)AssetTypes.PEQ, "Asset Management/Plant/Equipment/Inspections/");
 			IAsset asset = TestDatabase.NewAsset(Plant + "PlantEquipment", "Inspected");
 			View create = new Browser(m_server).Get("/Default.aspx?launch=" + Plant + "PlantEquipmentInfoViewerApplet&arg=" + asset.AssetKey).Click("Create service inspection").Follow("Choose", type.Code)
 				.Click("Add sample unit", "ebUnitNumber", "SU-A", "ebUnitLength", "1", "ebUnitWidth", "2")
@@ -142,7 +142,7 @@ namespace Plant.Tests
 		[Fact]
 		public void DeletingAnInspectionAlreadyGoneFindsNoDataAndIsNoFailure()
 		{
-			ServiceInspectionType type = NewType("FSU", 34, "Asset Management/Plant/Fluid Storage Unit/Inspections/");
+			ServiceInspectionType type = NewType("FSU", (int)EnumAssetType.FluidStorageUnit, "Asset Management/Plant/Fluid Storage Unit/Inspections/");
 			IAsset asset = TestDatabase.NewAsset(Plant + "FluidStorageUnit", "Inspected");
 			CreateInspection("PlantFluidStorage", asset, type);
 			ServiceInspection inspection = Stored<ServiceInspection>(Plant + "FSUServiceInspection", "Asset", asset.AssetKey);

@@ -6,7 +6,7 @@ using Welririx.UI.Web.Controls;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of the InfoViewers: an asset with its tabs, updated from the view (jobs 3 and 4).
+	/// Base of the InfoViewers: an asset with its tabs, updated from the view.
 	/// </summary>
 	public abstract class AssetInfoViewerApplet : AssetManagementBaseApplet
 	{

@@ -8,7 +8,7 @@ using Welririx.UI.Web.Controls;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of the asset lookups: search by the lookup's fields, list, open in the InfoViewer (job 2).
+	/// Base of the asset lookups: search by the lookup's fields, list, open in the InfoViewer.
 	/// </summary>
 	public abstract class AssetLookupBaseApplet : VisualApplet
 	{

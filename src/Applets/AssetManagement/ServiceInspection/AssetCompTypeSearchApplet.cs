@@ -7,7 +7,7 @@ namespace Welririx.AssetManagement
 {
 	/// <summary>
 	/// Base of an applet that lists the component types an inspection type allows or the asset is linked to,
-	/// and hands the one picked back to the applet that called it (job 9).
+	/// and hands the one picked back to the applet that called it.
 	/// </summary>
 	public abstract class AssetCompTypeSearchApplet : ServiceInspectionBaseApplet
 	{

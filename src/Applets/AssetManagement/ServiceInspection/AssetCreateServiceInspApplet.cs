@@ -8,7 +8,7 @@ using Welririx.UI.Web.Controls;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of an applet that creates a service inspection of an asset from its InfoViewer (job 6): the inspection
+	/// Base of an applet that creates a service inspection of an asset from its InfoViewer: the inspection
 	/// types the user's access groups open, the schedule, sample units and comments; saved with the type's
 	/// indexes to rate, the inspection opens in its update applet.
 	/// </summary>

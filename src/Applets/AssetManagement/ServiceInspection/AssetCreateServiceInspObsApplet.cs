@@ -5,7 +5,7 @@ using Welririx.UI.Web.Controls;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of an applet that records an observation on a service inspection (job 9): the observation, its
+	/// Base of an applet that records an observation on a service inspection: the observation, its
 	/// severity and the component type are picked through their search applets.
 	/// </summary>
 	public abstract class AssetCreateServiceInspObsApplet : ServiceInspectionBaseApplet

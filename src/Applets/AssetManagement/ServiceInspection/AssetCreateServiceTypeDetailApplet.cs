@@ -4,7 +4,7 @@ namespace Welririx.AssetManagement
 {
 	/// <summary>
 	/// Base of an applet that creates a detail page of an inspection type, with the detail of an inspection on
-	/// it (job 12), then shows that detail in the detail popup.
+	/// it, then shows that detail in the detail popup.
 	/// </summary>
 	public abstract class AssetCreateServiceTypeDetailApplet : ServiceInspectionBaseApplet
 	{

@@ -3,7 +3,7 @@ using Welririx.Core;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of an applet that maintains the inspection types of an asset type (job 11): lists the types and, for
+	/// Base of an applet that maintains the inspection types of an asset type: lists the types and, for
 	/// the type chosen, its indexes, observations and component types, with the severities of the observation
 	/// chosen, and opens the applets that maintain them.
 	/// </summary>

@@ -6,7 +6,7 @@ namespace Welririx.AssetManagement
 {
 	/// <summary>
 	/// Base of an applet that searches the observations of an inspection type and hands the one picked back
-	/// to the applet that called it (job 9).
+	/// to the applet that called it.
 	/// </summary>
 	public abstract class AssetObsSearchApplet : ServiceInspectionBaseApplet
 	{

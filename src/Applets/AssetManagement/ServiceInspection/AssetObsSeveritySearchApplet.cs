@@ -4,7 +4,7 @@ namespace Welririx.AssetManagement
 {
 	/// <summary>
 	/// Base of an applet that searches the severities of an inspection type's observations, of the observation
-	/// with the code given (job 9).
+	/// with the code given.
 	/// </summary>
 	public abstract class AssetObsSeveritySearchApplet : AssetObsSearchApplet
 	{

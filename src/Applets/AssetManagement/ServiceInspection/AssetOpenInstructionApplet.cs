@@ -4,7 +4,7 @@ using Welririx.Core.Business;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of an applet that shows the instructions of an inspection type (job 10).
+	/// Base of an applet that shows the instructions of an inspection type.
 	/// </summary>
 	public abstract class AssetOpenInstructionApplet : ServiceInspectionBaseApplet
 	{

@@ -3,7 +3,7 @@ using Welririx.Core;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of an applet that maintains the detail of an inspection type: its cycle and its instructions (job 11).
+	/// Base of an applet that maintains the detail of an inspection type: its cycle and its instructions.
 	/// </summary>
 	public abstract class AssetServInspTypeDetailApplet : ServiceInspectionBaseApplet
 	{

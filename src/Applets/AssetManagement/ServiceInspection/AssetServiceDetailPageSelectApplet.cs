@@ -3,7 +3,7 @@ using Welririx.Core;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of an applet that picks a detail page of an inspection for the applet that called it (job 12).
+	/// Base of an applet that picks a detail page of an inspection for the applet that called it.
 	/// </summary>
 	public abstract class AssetServiceDetailPageSelectApplet : ServiceInspectionBaseApplet
 	{

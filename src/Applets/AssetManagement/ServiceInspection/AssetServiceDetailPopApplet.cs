@@ -4,7 +4,7 @@ namespace Welririx.AssetManagement
 {
 	/// <summary>
 	/// Base of an applet that shows the detail of a service inspection on a detail page, to fill, with the
-	/// actions to pick another detail page of the inspection or create one (job 12).
+	/// actions to pick another detail page of the inspection or create one.
 	/// </summary>
 	public abstract class AssetServiceDetailPopApplet : ServiceInspectionBaseApplet
 	{

@@ -3,7 +3,7 @@ using Welririx.Core;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of an applet that maintains the component types an inspection type covers (job 11).
+	/// Base of an applet that maintains the component types an inspection type covers.
 	/// </summary>
 	public abstract class AssetServiceInspCompInfoApplet : ServiceInspectionBaseApplet
 	{

@@ -3,7 +3,7 @@ using Welririx.Core;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of an applet that maintains an inspection type and its access group (job 11).
+	/// Base of an applet that maintains an inspection type and its access group.
 	/// </summary>
 	public abstract class AssetServiceInspTypeInfoApplet : ServiceInspectionBaseApplet
 	{

@@ -4,7 +4,7 @@ namespace Welririx.AssetManagement
 {
 	/// <summary>
 	/// Base of an applet that shows an observation with the detail page of its inspection that describes it,
-	/// with the actions to pick that page or create one (job 12).
+	/// with the actions to pick that page or create one.
 	/// </summary>
 	public abstract class AssetServiceObsDetailPopApplet : ServiceInspectionBaseApplet
 	{

@@ -3,7 +3,7 @@ using Welririx.Core;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of an applet that maintains the detail pages linked to an inspection type (job 11).
+	/// Base of an applet that maintains the detail pages linked to an inspection type.
 	/// </summary>
 	public abstract class AssetServiceTypeDetailPageApplet : ServiceInspectionBaseApplet
 	{

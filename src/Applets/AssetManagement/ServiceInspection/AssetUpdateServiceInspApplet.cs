@@ -5,7 +5,7 @@ using Welririx.UI.Web.Controls;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of an applet that updates a service inspection with its tabs (job 7): the condition and rating
+	/// Base of an applet that updates a service inspection with its tabs: the condition and rating
 	/// grid edits its index histories, the Usage tab lists the resources it used.
 	/// </summary>
 	public abstract class AssetUpdateServiceInspApplet : ServiceInspectionBaseApplet

@@ -7,7 +7,7 @@ using Welririx.UI.Web.Controls;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of an applet that looks up the service inspections of an asset type (job 8), opens one in the asset
+	/// Base of an applet that looks up the service inspections of an asset type, opens one in the asset
 	/// type's update applet and deletes one.
 	/// </summary>
 	public abstract class LookupServiceInspApplet : ServiceInspectionBaseApplet
