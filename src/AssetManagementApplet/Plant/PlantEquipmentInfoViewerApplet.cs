@@ -24,7 +24,7 @@ namespace Welririx.AssetManagement.Plant
     private const string m_ASSETMoniker = "Welririx.AssetManagement.Asset";
     private const string m_ADDRESSMoniker = "Welririx.Property.Address";
 
-    private const int m_AssetType = 3;
+    private const int m_AssetType = (int)AssetTypes.PEQ;
     private const string m_ASSET = "PlantEquipment";
     #endregion
 
@@ -160,8 +160,7 @@ namespace Welririx.AssetManagement.Plant
           {
             tabPage.AppletId = this.VContext.InstanceId;
             // Set the location of the ascx files for each corresponding tab.
-            string method = tabPage.Method;
-            switch(method)
+            switch(tabPage.Method)
 			{
 			  case "Rule_swpLocation":
                 result = tabPage.LoadContent(PagePath + "/Equipment/PEQViewer_Location.ascx");  
@@ -424,16 +423,16 @@ namespace Welririx.AssetManagement.Plant
                 string localErrMsg = NullDefault.StringDefault;
                 switch(result.Code)
                 {
-                  case 4610003:
+                  case PlantEquipment.NoPositionFound:
                       errKey = "NoPositionFound";
                       break;
-                  case 4610004:
+                  case PlantEquipment.PositionExceedsMax:
                       errKey = "PositionExceedsMax";
                       break;
-                  case 4610005:
+                  case PlantEquipment.PositionIsOccupied:
                       errKey = "PositionIsOccupied";
                       break;
-                  case 4610006:
+                  case PlantEquipment.PositionNotValid:
                       errKey = "PositionNotValid";
                       break;
                 }

@@ -18,7 +18,7 @@ namespace Welririx.AssetManagement.Plant
         /// <summary>
         /// M_ASSETTYPE
         /// </summary>
-        protected override int m_AssetType { get { return 75; } }
+        protected override int m_AssetType { get { return (int)AssetTypes.PMS; } }
         #endregion Private Properties
 
         #region Private\Protected Methods
@@ -30,11 +30,11 @@ namespace Welririx.AssetManagement.Plant
         {
             Welririx.Core.Result toRet = Welririx.Core.Result.Success;
             IPMSServiceInspection objServiceInsp = (IPMSServiceInspection)this.NewComponent("Welririx.AssetManagement.Plant.PMSServiceInspection", base.CurrentUser);
-            ((IPMSServiceInspectionBase)objServiceInsp).InspectionNumber = InspKey;
-            toRet = ((Welririx.Core.Business.IComponent)objServiceInsp).LoadByKey();
+            objServiceInsp.InspectionNumber = InspKey;
+            toRet = objServiceInsp.LoadByKey();
             if (toRet.IsSuccess && !toRet.IsNoDataFound)
             {
-                toRet = ((Welririx.Core.Business.IComponent)objServiceInsp).Delete();
+                toRet = objServiceInsp.Delete();
             }
             return toRet;
         }

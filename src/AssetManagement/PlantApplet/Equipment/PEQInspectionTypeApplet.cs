@@ -15,7 +15,7 @@ namespace Welririx.AssetManagement.Plant {
 	  
 		//================================================
 
-		protected override int m_AssetType          { get { return 3; } }
+		protected override int m_AssetType          { get { return (int)AssetTypes.PEQ; } }
 
 		protected override string m_MON_SERVINSPTYPEOBS   { get { return "Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObservation"; } }
 		protected override string m_MON_SERVINSPTYPESEV   { get { return "Welririx.AssetManagement.Plant.PEQServiceInspectionTypeObSeverity"; } }

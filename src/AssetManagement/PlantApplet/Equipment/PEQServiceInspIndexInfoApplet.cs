@@ -7,7 +7,7 @@ using Welririx.UI.Web.Controls;
 namespace Welririx.AssetManagement.Plant {
 	public class PEQServiceInspIndexInfoApplet : AssetServiceInspIndexInfoApplet {
 	
-		protected override int m_AssetType             { get { return 3; } }
+		protected override int m_AssetType             { get { return (int)AssetTypes.PEQ; } }
 		protected override string m_MON_SERVINSPNDX    { get { return "Welririx.AssetManagement.Plant.PEQServiceInspectionTypeIndex"; } }
 
 		//=============

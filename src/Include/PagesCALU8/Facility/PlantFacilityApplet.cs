@@ -43,7 +43,7 @@ namespace Welririx.AssetManagement.Plant
 		protected bool DoesUnitIDExist(string UnitID)
 		{
 			Result myResult = Result.Success;
-			IPlantFacility newUnit = (IPlantFacility)NewComponent((string)"Welririx.AssetManagement.Plant.PlantFacility");
+			IPlantFacility newUnit = (IPlantFacility)NewComponent("Welririx.AssetManagement.Plant.PlantFacility");
 			newUnit.ID = UnitID;
 			myResult = newUnit.LoadByID();
 			return (!myResult.IsNoDataFound);
@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement.Plant
 			Result myResult = base.SetDefaultValues();
 			if(myResult.IsSuccess)
 			{
-				IPlantFacility component = (IPlantFacility)NewComponent((string)"Welririx.AssetManagement.Plant.PlantFacility");
+				IPlantFacility component = (IPlantFacility)NewComponent("Welririx.AssetManagement.Plant.PlantFacility");
 				component.AutoLoad = false;
 				component.ProcessCollectionsRecursively = true;
 				CompList.Add(component,m_ASSET);
@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement.Plant
 				}
 			}
 
-			result += InitialLoad(4);
+			result += InitialLoad((int)AssetTypes.PFAC);
 
 			return result;
 		}
@@ -195,7 +195,7 @@ namespace Welririx.AssetManagement.Plant
 		{
 			Result result = Result.Success;
 			GridState gridState = GetControlValue(VContext.SourceID) as GridState;
-			bool fSkipCommit = true;
+			bool fAcceptEdits = true;
 			if(gridState != null)
 			{
 				ComponentCollection compCol = GetComponentProperty(gridState.Bind) as ComponentCollection;
@@ -215,7 +215,7 @@ namespace Welririx.AssetManagement.Plant
 
 					if(result.IsSuccess)
 					{
-						if(fSkipCommit)
+						if(fAcceptEdits)
 						{
 							result = gridState.AcceptEdits();
 						}

@@ -71,9 +71,8 @@ namespace Welririx.AssetManagement.Plant
 			{
 				InitInfoViewer(objKey,m_ASSET); 
 				
-				int tempAssetKey = Converter.CastToInt(objKey);  
 				IPlantFacility parent = (IPlantFacility) CompList.GetByID(m_ASSET);
-				parent.AssetKey = tempAssetKey;
+				parent.AssetKey = Converter.CastToInt(objKey);
 
 				myResult = parent.LoadByKey();
 
@@ -114,7 +113,7 @@ namespace Welririx.AssetManagement.Plant
 			IPlantFacility parent = (IPlantFacility) CompList.GetByID(m_ASSET);
 			if(parent != null)
 			{
-				myResult += base.InitialLoad(parent.AssetKey, 4);
+				myResult += base.InitialLoad(parent.AssetKey, (int)AssetTypes.PFAC);
 			}
 			return myResult;
 		}
@@ -169,7 +168,7 @@ namespace Welririx.AssetManagement.Plant
 		{
 			Result result = Result.Success;
 			GridState gridState = GetControlValue(VContext.SourceID) as GridState;
-			bool fSkipCommit = true;
+			bool fAcceptEdits = true;
 			if(gridState != null)
 			{
 				ComponentCollection compCol = GetComponentProperty(gridState.Bind) as ComponentCollection;
@@ -189,7 +188,7 @@ namespace Welririx.AssetManagement.Plant
 
 					if(result.IsSuccess)
 					{
-						IPlantFacility facility = (IPlantFacility) CompList.GetByID("PlantFacility");
+						IPlantFacility facility = (IPlantFacility) CompList.GetByID(m_ASSET);
 						if(facility != null)
 						{
 							IFACLinkComponent fLinkComponent	= (IFACLinkComponent) NewComponent("Welririx.AssetManagement.Plant.FACLinkComponent",CurrentUser);
@@ -208,7 +207,7 @@ namespace Welririx.AssetManagement.Plant
 
 					if(result.IsSuccess)
 					{
-						if(fSkipCommit)
+						if(fAcceptEdits)
 						{
 							result = gridState.AcceptEdits();
 						}

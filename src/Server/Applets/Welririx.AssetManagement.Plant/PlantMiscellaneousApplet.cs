@@ -101,7 +101,7 @@ namespace Welririx.AssetManagement.Plant
             result += this.LoadUOMDropDownBox("ddbDepthUOM", "LENGTH");
             result += this.LoadUOMDropDownBox("ddbElevUOM", "LENGTH");
 
-            result += this.InitialLoad(75);
+            result += this.InitialLoad((int)AssetTypes.PMS);
 
             return result;
         }

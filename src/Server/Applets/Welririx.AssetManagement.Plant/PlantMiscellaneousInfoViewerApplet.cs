@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.Plant
             IPlantMiscellaneous plantMiscellaneous = (IPlantMiscellaneous)this.CompList.GetByID(m_ASSET);
             if (plantMiscellaneous != null)
             {
-                result += this.InitialLoad(plantMiscellaneous.AssetKey, 75);
+                result += this.InitialLoad(plantMiscellaneous.AssetKey, (int)AssetTypes.PMS);
             }
 
             return result;

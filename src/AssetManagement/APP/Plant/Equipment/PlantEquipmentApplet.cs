@@ -22,7 +22,7 @@ namespace Welririx.AssetManagement.Plant
 		private const string m_LOCATIONHISTORYMoniker = "Welririx.AssetManagement.LocationHistory";
 		private const string m_ASSETMoniker = "Welririx.AssetManagement.Asset";
 		private const string m_ADDRESSMoniker = "Welririx.Property.Address";		
-		private const int m_AssetType = 3;
+		private const int m_AssetType = (int)AssetTypes.PEQ;
 		#endregion  
 		
 		#region State Variables
@@ -284,7 +284,7 @@ namespace Welririx.AssetManagement.Plant
 							bool ValidPosition = true;
 							IAssetLocation assetLocation = (IAssetLocation) CompList.GetByID("AssetLocation");
 							assetLocation.Address.AddressKey = oPlantEquip.Address.AddressKey;
-							assetLocation.AssetType.AssetType = 3;
+							assetLocation.AssetType.AssetType = m_AssetType;
 
 							result = assetLocation.Load();
 							if (result.IsNoDataFound)
@@ -365,7 +365,7 @@ namespace Welririx.AssetManagement.Plant
 						{
 							IAssetLocation assetLocation = (IAssetLocation) CompList.GetByID("AssetLocation");
 							assetLocation.Address.AddressKey = oPlantEquip.Address.AddressKey;
-							assetLocation.AssetType.AssetType = 3;
+							assetLocation.AssetType.AssetType = m_AssetType;
 
 							result = assetLocation.Load();
 							if (!result.IsNoDataFound)
@@ -511,16 +511,16 @@ namespace Welririx.AssetManagement.Plant
 									string strMessage = NullDefault.StringDefault;
 									switch (result.Code)
 									{
-										case -4610003L:
+										case -PlantEquipment.NoPositionFound:
 										strResultMessage = "NoPositionFound";
 										break;
-										case -4610004L:
+										case -PlantEquipment.PositionExceedsMax:
 										strResultMessage = "PositionExceedsMax";
 										break;
-										case -4610005L:	//Only Plant dictates this error message
+										case -PlantEquipment.PositionIsOccupied:	//Only Plant dictates this error message
 										strResultMessage = "PositionIsOccupied";
 										break;
-										case -4610006L:
+										case -PlantEquipment.PositionNotValid:
 										strResultMessage = "PositionNotValid";
 										break;
 									}
@@ -581,8 +581,7 @@ namespace Welririx.AssetManagement.Plant
 		{
 			Result result = Result.Success;
 			IPlantEquipmentType oPlantEquipType	 = (IPlantEquipmentType) NewComponent("Welririx.AssetManagement.Plant.PlantEquipmentType");
-			string strEquipType = (string) GetControlValue("EBUnitType");
-			oPlantEquipType.Code = strEquipType;
+			oPlantEquipType.Code = (string) GetControlValue("EBUnitType");
 			result += oPlantEquipType.Load();
 
 			if (result.IsSuccess && !result.IsNoDataFound) 

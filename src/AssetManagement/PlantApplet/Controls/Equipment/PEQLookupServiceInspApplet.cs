@@ -14,7 +14,7 @@ namespace Welririx.AssetManagement.Plant
 		
 		//========================
 		protected override string PageUrl         { get { return PagePath + "/Equipment/PEQLookupServiceInsp.ascx";  } }
-		protected override int m_AssetType        { get { return 3; } }
+		protected override int m_AssetType        { get { return (int)AssetTypes.PEQ; } }
 
 
 		
@@ -22,14 +22,14 @@ namespace Welririx.AssetManagement.Plant
 		{
 			Result result = Result.Success;
 			
-			IPEQServiceInspection _comp = 
+			IPEQServiceInspection serviceInsp = 
 				(IPEQServiceInspection) NewComponent("Welririx.AssetManagement.Plant.PEQServiceInspection", CurrentUser);
 
-			_comp.InspectionNumber = InspKey;
-			result = _comp.LoadByKey();
+			serviceInsp.InspectionNumber = InspKey;
+			result = serviceInsp.LoadByKey();
 			if(result.IsSuccess && !result.IsNoDataFound)
 			{
-				result = _comp.Delete();
+				result = serviceInsp.Delete();
 			}
 
 			return result;

@@ -74,7 +74,7 @@ namespace Welririx.AssetManagement.Plant
                 Unit.AutoLoad = false;
                 Unit.ProcessCollectionsRecursively = true;
 
-                CompList.Add((Welririx.Core.Business.IComponent)Unit, m_ASSET);
+                CompList.Add(Unit, m_ASSET);
             }
             return res;
         }
@@ -98,7 +98,7 @@ namespace Welririx.AssetManagement.Plant
             res += LoadUOMDropDownBox("ddbGElevUOM", "LENGTH");
             res += LoadUOMDropDownBox("ddbOFElevUOM", "LENGTH");
 
-            res += InitialLoad(34);
+            res += InitialLoad((int)EnumAssetType.FluidStorageUnit);
 
             return res;
         }

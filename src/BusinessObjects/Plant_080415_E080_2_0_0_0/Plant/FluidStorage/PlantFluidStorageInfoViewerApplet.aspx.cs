@@ -126,7 +126,7 @@ namespace Welririx.AssetManagement.Plant
             oAsset    = (IFluidStorageUnit)CompList.GetByID(m_ASSET);
             if (oAsset != null)
             {
-                res += InitialLoad(oAsset.AssetKey, 34);
+                res += InitialLoad(oAsset.AssetKey, (int)EnumAssetType.FluidStorageUnit);
             }
 
             return res;

@@ -20,7 +20,7 @@ namespace Welririx.AssetManagement.Plant
         /// </summary>
         protected override int m_AssetType
         {
-            get { return 75; }
+            get { return (int)AssetTypes.PMS; }
         }
 
         /// <summary>
