@@ -43,8 +43,7 @@ namespace Welririx.AssetManagement.Plant
         public override Result PerformSearch()
         {
             Page.AddCommand(new CmdSetCurrentTab("_ctl0_gdSearchTabPane", "List"));
-            Result result = base.PerformSearch();
-            return result;
+            return base.PerformSearch();
         }
 
     }
